@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using FlatSharp;
+using FlatSharp.Attributes;
+
+namespace calleTo.Structures.FlatBuffers.SV;
+
+/// <summary>
+/// Root table of the enemy data. BuildSerializer makes FlatSharp generate the serializer that reads
+/// and writes whole buffers of this type.
+/// </summary>
+[FlatBufferTable(BuildSerializer = true)]
+[FlatBufferMetadata(FlatBufferMetadataKind.Attribute, "fs_serializer", "0")]
+[DebuggerTypeProxy("calleTo.Structures.FlatBuffers.SV.DeliveryRaidEnemyTableArray")]
+public class DeliveryRaidEnemyTableArray : IFlatBufferSerializable<DeliveryRaidEnemyTableArray>, IFlatBufferSerializable
+{
+    public DeliveryRaidEnemyTableArray() { }
+    protected DeliveryRaidEnemyTableArray(FlatBufferDeserializationContext context) { }
+    /// <summary>
+    /// SetsRequiredMembers lets callers skip the required Table initializer, so this constructor
+    /// must always assign Table.
+    /// </summary>
+    [SetsRequiredMembers]
+    public DeliveryRaidEnemyTableArray(DeliveryRaidEnemyTableArray source)
+    {
+        Table = CloneHelpers.Clone(source.Table);
+    }
+    protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context) { }
+    /// <summary>
+    /// Index 0 fixes the field's slot in the binary layout, so renumbering breaks existing data.
+    /// Being required, Table must not be null when written.
+    /// </summary>
+    [FlatBufferItem(0, Required = true)]
+    [FlatBufferMetadata(FlatBufferMetadataKind.Attribute, "required", "0")]
+    public virtual required IList<DeliveryRaidEnemyTable> Table { get; set; }
+    public static ISerializer<DeliveryRaidEnemyTableArray> Serializer { get; }
+    ISerializer IFlatBufferSerializable.Serializer => (ISerializer)((IFlatBufferSerializable<DeliveryRaidEnemyTableArray>)this).Serializer;
+    ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.Serializer => Serializer;
+    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.LazySerializer { get; }
+    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.GreedySerializer { get; }
+    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.GreedyMutableSerializer { get; }
+    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.ProgressiveSerializer { get; }
+}

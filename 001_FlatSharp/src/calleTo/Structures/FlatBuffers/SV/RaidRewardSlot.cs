@@ -1,0 +1,36 @@
+using System.Diagnostics;
+using FlatSharp.Attributes;
+
+namespace calleTo.Structures.FlatBuffers.SV;
+
+/// <summary>
+/// Has no serializer of its own, so it is written only inside a parent table.
+/// </summary>
+[FlatBufferTable]
+[DebuggerTypeProxy("calleTo.Structures.FlatBuffers.SV.RaidRewardSlot")]
+public class RaidRewardSlot
+{
+    /// <summary>
+    /// There are five fixed slots rather than a list. Indices 0 to 4 fix their binary positions, so
+    /// reordering breaks files.
+    /// </summary>
+    [FlatBufferItem(0, Required = true)]
+    [FlatBufferMetadata(FlatBufferMetadataKind.FbsAttribute, "required", "0")]
+    public virtual required RaidRewardSlotInfo Slot01 { get; set; }
+
+    [FlatBufferItem(1, Required = true)]
+    [FlatBufferMetadata(FlatBufferMetadataKind.FbsAttribute, "required", "0")]
+    public virtual required RaidRewardSlotInfo Slot02 { get; set; }
+
+    [FlatBufferItem(2, Required = true)]
+    [FlatBufferMetadata(FlatBufferMetadataKind.FbsAttribute, "required", "0")]
+    public virtual required RaidRewardSlotInfo Slot03 { get; set; }
+
+    [FlatBufferItem(3, Required = true)]
+    [FlatBufferMetadata(FlatBufferMetadataKind.FbsAttribute, "required", "0")]
+    public virtual required RaidRewardSlotInfo Slot04 { get; set; }
+
+    [FlatBufferItem(4, Required = true)]
+    [FlatBufferMetadata(FlatBufferMetadataKind.FbsAttribute, "required", "0")]
+    public virtual required RaidRewardSlotInfo Slot05 { get; set; }
+}

@@ -1,0 +1,181 @@
+using FlatSharp;
+
+#pragma warning disable SA1403
+#pragma warning disable SA1649
+
+namespace FlatSharp.Compiler.Generated.ND193F2395E246A536CB9A809FF258FB34892B59ECEC113E4AF8BE2056DA0BCAE
+{
+    using System;
+    using System.Linq;
+    using System.Runtime.CompilerServices;
+    using global::FlatSharp;
+    using global::FlatSharp.Internal;
+#if NETCOREAPP
+    using System.Buffers;
+#endif
+
+    internal static class Helpers
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        internal static int GetMaxSize(global::calleTo.Structures.FlatBuffers.SV.PersonalInfoGender value)
+        {
+            return 2;
+        }
+
+        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, global::calleTo.Structures.FlatBuffers.SV.PersonalInfoGender value, int offset) where TSpanWriter : ISpanWriter
+        {
+            var structSpan = span.Slice(offset, 2);
+
+            if (value is null)
+            {
+                structSpan.Clear();
+                return;
+            }
+
+                FlatSharp.Compiler.Generated.NA714561762D446FC698B20DBA8074597208D41D57877AC60AB3C2ADA0E65ED7F.Helpers.Serialize(
+                    spanWriter,
+                    structSpan,
+                    value.Group,
+                    0);
+
+                FlatSharp.Compiler.Generated.NC274CD218E9DE0B3BDF675849D0907EA99BEB976F56808C38D86E7FB2E35311B.Helpers.Serialize(
+                    spanWriter,
+                    structSpan,
+                    value.Ratio,
+                    1);
+        }
+        
+        /// <summary>
+        /// "GreedyMutable" code for reading items from a ByteBuffer.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        internal static structReader_bc12e43ecf984797b330dfc780e3a294_GreedyMutable<TInputBuffer> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
+        {
+            return structReader_bc12e43ecf984797b330dfc780e3a294_GreedyMutable<TInputBuffer>.GetOrCreate(
+                    buffer,
+                    offset,
+                    remainingDepth);
+        }
+
+        [System.Diagnostics.DebuggerDisplay("GreedyMutable PersonalInfoGender")]
+        internal sealed class structReader_bc12e43ecf984797b330dfc780e3a294_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.PersonalInfoGender, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        {
+            private bool __isRoot;
+
+            private global::calleTo.Structures.FlatBuffers.SV.SexGroup __index0Value;
+
+            private byte __index1Value;
+
+            /// <summary>
+            /// Gets or creates an instance and initializes it.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            public static structReader_bc12e43ecf984797b330dfc780e3a294_GreedyMutable<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
+            {
+                var result = new structReader_bc12e43ecf984797b330dfc780e3a294_GreedyMutable<TInputBuffer>();
+                result.Initialize(buffer, offset, remainingDepth);
+                return result;
+            }
+
+            private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);
+
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
+            private structReader_bc12e43ecf984797b330dfc780e3a294_GreedyMutable() : base(__CtorContext)
+            {
+            }
+
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            private void Initialize(TInputBuffer buffer, int offset, short remainingDepth)
+            {
+                this.__index0Value = ReadIndex0Value(
+                                    buffer,
+                                    offset,
+                                    default(VTable4),
+                                    remainingDepth);
+
+                this.__index1Value = ReadIndex1Value(
+                                    buffer,
+                                    offset,
+                                    default(VTable4),
+                                    remainingDepth);
+
+                this.OnFlatSharpDeserialized(__CtorContext);
+
+            }
+
+            /// <summary>
+            /// Clears this instance and returns to the pool.
+            /// </summary>
+            public void ReturnToPool(bool unsafeForce = false)
+            {
+            }
+
+            Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::calleTo.Structures.FlatBuffers.SV.PersonalInfoGender);
+
+            /// <summary>
+            /// Gets the deserialization context, which provides runtime information about the deserialization process.
+            /// </summary>
+            FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
+
+            /// <summary>
+            /// Gets the input buffer.
+            /// </summary>
+            IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => null;
+
+            /// <summary>
+            /// Returns whether or not this object can be serialized using a parallel memory copy. Only valid if read from a stream serializer.
+            /// </summary>
+            bool global::FlatSharp.IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy => false;
+
+            bool global::FlatSharp.Internal.IPoolableObjectDebug.IsRoot 
+            { 
+                get => this.__isRoot; 
+                set => this.__isRoot = value; 
+            }
+
+            /// <inheritdoc/>
+            public override global::calleTo.Structures.FlatBuffers.SV.SexGroup Group
+            {
+                get
+                {
+                    return this.__index0Value;
+                }
+                set
+                {
+                    this.__index0Value = value;
+                }
+            }
+
+            /// <inheritdoc/>
+            public override byte Ratio
+            {
+                get
+                {
+                    return this.__index1Value;
+                }
+                set
+                {
+                    this.__index1Value = value;
+                }
+            }
+
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            private static global::calleTo.Structures.FlatBuffers.SV.SexGroup ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
+            {
+                offset += 0;
+                return FlatSharp.Compiler.Generated.NA714561762D446FC698B20DBA8074597208D41D57877AC60AB3C2ADA0E65ED7F.Helpers.Parse(buffer, checked((int)(offset)), remainingDepth);
+            }
+
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            private static byte ReadIndex1Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
+            {
+                offset += 1;
+                return FlatSharp.Compiler.Generated.NC274CD218E9DE0B3BDF675849D0907EA99BEB976F56808C38D86E7FB2E35311B.Helpers.Parse(buffer, checked((int)(offset)), remainingDepth);
+            }
+        }
+    }
+}
+
+#pragma warning restore SA1403
+#pragma warning restore SA1649
