@@ -6,7 +6,6 @@ namespace FlatSharp.Compiler.Generated.N3F2117D72280D3CB0CB09529F6875031F349A652
 	using FlatSharp;
 	using FlatSharp.Internal;
 	using NCL = FlatSharp.Compiler.Generated.N764AD33D58DBDA8FBCDA59A1D7573E8C6B8C666A006EAD531041D3BC77958573;
-	using U = FlatSharp.Compiler.Generated.N1A2447AAC8BFEFD28F47A752064D9AFEB350FFAF306D3ECC8F79DE4FAAC9718D;
 	
     /// <summary>
     /// Read and write helpers for RaidBossExtraData, a table of four 2-byte fields: Timing, Action,

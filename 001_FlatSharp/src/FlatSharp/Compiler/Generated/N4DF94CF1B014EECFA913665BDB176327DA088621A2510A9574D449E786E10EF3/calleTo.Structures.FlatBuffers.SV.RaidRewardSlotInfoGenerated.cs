@@ -105,7 +105,7 @@ namespace FlatSharp.Compiler.Generated.N4DF94CF1B014EECFA913665BDB176327DA088621
         /// Both ints are read in Initialize; the properties then return and set the stored copies.
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("GreedyMutable RaidRewardSlotInfo")]
-        internal sealed class tableReader_d2bf370763714aa4a96f37f3e38c730e_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.RaidRewardSlotInfo, IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class tableReader_d2bf370763714aa4a96f37f3e38c730e_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.RaidRewardSlotInfo, IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             private static readonly FlatSharp.FlatBufferDeserializationContext __CtorContext = new FlatSharp.FlatBufferDeserializationContext(FlatSharp.FlatBufferDeserializationOption.Lazy | FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 

@@ -173,7 +173,6 @@ namespace FlatSharp.Compiler.Generated.N5AD5E530B8B62709978C96688B087F19FF9464AE
 
 
             IList<calleTo.Structures.FlatBuffers.SV.RaidDifficultyLotteryTable> __index0Value;
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
             public override required IList<calleTo.Structures.FlatBuffers.SV.RaidDifficultyLotteryTable> Table { get => this.__index0Value; set => this.__index0Value = value; }
 
         

@@ -22,7 +22,7 @@ namespace FlatSharp.Compiler.Generated.N5D15BBA8A91DECCCC47BA6AAF297EB2D2467C3F9
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, RaidBossExtraActType value, int offset)
-            where TSpanWriter : global::FlatSharp.Internal.ISpanWriter
+            where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             // Checks that the enum is 2 bytes, matching the short it is cast to. If the enum's
             // underlying type changes, this fails instead of the value being truncated or widened.
@@ -57,7 +57,7 @@ namespace FlatSharp.Compiler.Generated.N5806C9467F02030D6A632FFD8D9B4FE16EAC84AD
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, ItemID value, int offset)
-            where TSpanWriter : global::FlatSharp.Internal.ISpanWriter
+            where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             // ItemID must stay 4 bytes wide so that the int cast and the 4-byte slot on the wire
             // agree.
@@ -89,7 +89,7 @@ namespace FlatSharp.Compiler.Generated.NDF12CA4F6B2B1A2F177AFE835537B38C1EB36B06
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, GemType value, int offset)
-            where TSpanWriter : global::FlatSharp.Internal.ISpanWriter
+            where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             // GemType must stay 4 bytes wide, for the same reason as the other int-backed enums.
             global::FlatSharp.Internal.FlatSharpInternal.AssertSizeOf<GemType>(4);
@@ -106,6 +106,8 @@ namespace FlatSharp.Compiler.Generated.NDF12CA4F6B2B1A2F177AFE835537B38C1EB36B06
     }
 }
 
+// The ushort, DevID and int helpers below repeat 002's copies, which are built; this block is left out of the build.
+#if false
 namespace FlatSharp.Compiler.Generated.N0AFFB983BCD73E3E4397419443518E0C3146D1C306BE83ED1DC16963F22F2797
 {
     /// <summary>
@@ -123,7 +125,7 @@ namespace FlatSharp.Compiler.Generated.N0AFFB983BCD73E3E4397419443518E0C3146D1C3
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, ushort value, int offset)
-            where TSpanWriter : global::FlatSharp.Internal.ISpanWriter
+            where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             spanWriter.WriteUShort(span, value, offset);
         }
@@ -156,7 +158,7 @@ namespace FlatSharp.Compiler.Generated.NEDF435E68FA84C1C96FBA19C81DA6C9763FE205D
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, DevID value, int offset)
-            where TSpanWriter : global::FlatSharp.Internal.ISpanWriter
+            where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             // Checks that DevID is still 2 bytes wide before the ushort path writes it. If the
             // enum were widened, the cast would silently drop its upper bits.
@@ -193,7 +195,7 @@ namespace FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B315
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, int value, int offset)
-            where TSpanWriter : global::FlatSharp.Internal.ISpanWriter
+            where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             spanWriter.WriteInt(span, value, offset);
         }
@@ -209,6 +211,7 @@ namespace FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B315
         }
     }
 }
+#endif
 
 namespace FlatSharp.Compiler.Generated.N5A71D2CFCDD79370181D70CE646FF520660AD073D350144474460D0F3BEBD8CE
 {
@@ -224,7 +227,7 @@ namespace FlatSharp.Compiler.Generated.N5A71D2CFCDD79370181D70CE646FF520660AD073
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, BallType value, int offset)
-            where TSpanWriter : global::FlatSharp.Internal.ISpanWriter
+            where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             // BallType must stay 4 bytes wide so that the cast to int neither narrows nor widens
             // it.

@@ -150,7 +150,7 @@ namespace FlatSharp.Compiler.Generated.NA6C169FD34F722E4E766B875BC2122C16ED26629
         /// keeps no reference to the buffer after it is constructed.
         /// </summary>
         [DebuggerDisplay("GreedyMutable MeteorSetting")]
-        internal sealed class tableReader_999502702a9d45f6bdc4404b9de979cf_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.MeteorSetting, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.Internal.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug
+        internal sealed class tableReader_999502702a9d45f6bdc4404b9de979cf_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.MeteorSetting, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug
             where TInputBuffer : IInputBuffer
         {
             private bool __isRoot;

@@ -107,7 +107,7 @@ namespace FlatSharp.Compiler.Generated.NA9E8A8AE0571385211087CC9823F74F975E7DA3E
         /// copy, never the buffer.
         /// </summary>
         [DebuggerDisplay("GreedyMutable RaidLotteryParam")]
-        internal sealed class tableReader_944d3fafb8c44825b166d0c100342734_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.RaidLotteryParam, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.Internal.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal sealed class tableReader_944d3fafb8c44825b166d0c100342734_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.RaidLotteryParam, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private bool __isRoot;
             private int __index0Value;

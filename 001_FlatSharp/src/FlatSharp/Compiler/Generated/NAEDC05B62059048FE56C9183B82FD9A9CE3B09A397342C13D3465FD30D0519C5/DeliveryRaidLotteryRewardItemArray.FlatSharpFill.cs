@@ -145,7 +145,7 @@ namespace FlatSharp.Compiler.Generated.NAEDC05B62059048FE56C9183B82FD9A9CE3B09A3
 
         private static class tableMetadata_a7a7ab5008ce4239bdd83d674d829edc
         {
-            public static readonly FlatSharp.Internal.TableFieldContext Table = new FlatSharp.Internal.TableFieldContext("calleTo.Structures.FlatBuffers.SV.DeliveryRaidLotteryRewardItemArray.Table", isDeprecated: false, hasFileIdentifier: false);
+            public static readonly FlatSharp.Internal.TableFieldContext Table = new FlatSharp.Internal.TableFieldContext("calleTo.Structures.FlatBuffers.SV.DeliveryRaidLotteryRewardItemArray.Table", isDeprecated: false, isRequired: false);
         }
     }
 }

@@ -173,7 +173,6 @@ namespace FlatSharp.Compiler.Generated.NB3E6A2C41E8369BD960AD68BE82F46F8285636DB
 
 
             calleTo.Structures.FlatBuffers.SV.RaidEnemyInfo __index0Value;
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
             public override required calleTo.Structures.FlatBuffers.SV.RaidEnemyInfo Info { get => this.__index0Value; set => this.__index0Value = value; }
 
         

@@ -2,6 +2,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using FlatSharp;
 using FlatSharp.Attributes;
+using CloneHelpers = global::FlatSharp.Compiler.Generated.CloneHelpers_4d7b1ebc5dec4773bb594d3e6ee0acd5;
 
 namespace calleTo.Structures.FlatBuffers.SV;
 

@@ -31,6 +31,8 @@ public partial class RaidFixedRewardItem
     [FlatBufferItem(2)] public virtual int Num { get; set; } = default!;
 }
 
+// RaidFixedRewardItemArray.cs holds the copy that is built; this repeat is left out of the build.
+#if false
 /// <summary>
 /// 固定报酬物品参数数组
 /// </summary>
@@ -43,3 +45,4 @@ public partial class RaidFixedRewardItemArray
     /// <remarks>Table</remarks>
     [FlatBufferItem(0)] public virtual required IList<RaidFixedRewardItem> Table { get; set; } = default!;
 }
+#endif

@@ -1,7 +1,6 @@
 using FlatSharp;
 using FlatSharp.Attributes;
 using FlatSharp.Internal;
-using FlatSharp.TypeModel;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
 

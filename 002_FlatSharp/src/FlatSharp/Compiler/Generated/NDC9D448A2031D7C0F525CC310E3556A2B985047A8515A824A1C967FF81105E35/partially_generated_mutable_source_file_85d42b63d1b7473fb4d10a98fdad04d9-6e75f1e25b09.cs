@@ -4,7 +4,7 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 {
     internal static partial class Helpers
     {
-    internal sealed partial class tableReader_85d42b63d1b7473fb4d10a98fdad04d9_GreedyMutable<TInputBuffer> : calleTo.Structures.FlatBuffers.SV.PokemonUniquePathData, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : FlatSharp.IInputBuffer
+    internal sealed partial class tableReader_85d42b63d1b7473fb4d10a98fdad04d9_GreedyMutable<TInputBuffer> : calleTo.Structures.FlatBuffers.SV.PokemonUniquePathData, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : FlatSharp.IInputBuffer
     {
         /// <summary>
         /// These override the base record's path members and are all marked required (37 of them,
