@@ -303,7 +303,7 @@ namespace calleTo.Structures.FlatBuffers.SV
         [global::FlatSharp.Attributes.FlatBufferMetadata(global::FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual required global::System.Collections.Generic.IList<DeliveryRaidFixedRewardItem> Table { get; set; }
 
-        public static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> Serializer { get; }
+        public static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> Serializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.NCE4C6BC02C516D01A520D637C439208D242C8AE9531A18D0486B38B988B81CB6.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         /// <summary>
         /// Both serializable interfaces return the same static Serializer instance.
@@ -312,13 +312,13 @@ namespace calleTo.Structures.FlatBuffers.SV
 
         global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<DeliveryRaidFixedRewardItemArray>.Serializer => Serializer;
 
-        static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<DeliveryRaidFixedRewardItemArray>.LazySerializer { get; }
+        static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<DeliveryRaidFixedRewardItemArray>.LazySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.NCE4C6BC02C516D01A520D637C439208D242C8AE9531A18D0486B38B988B81CB6.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Lazy);
 
-        static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<DeliveryRaidFixedRewardItemArray>.GreedySerializer { get; }
+        static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<DeliveryRaidFixedRewardItemArray>.GreedySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.NCE4C6BC02C516D01A520D637C439208D242C8AE9531A18D0486B38B988B81CB6.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Greedy);
 
-        static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<DeliveryRaidFixedRewardItemArray>.GreedyMutableSerializer { get; }
+        static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<DeliveryRaidFixedRewardItemArray>.GreedyMutableSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.NCE4C6BC02C516D01A520D637C439208D242C8AE9531A18D0486B38B988B81CB6.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
-        static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<DeliveryRaidFixedRewardItemArray>.ProgressiveSerializer { get; }
+        static global::FlatSharp.ISerializer<DeliveryRaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<DeliveryRaidFixedRewardItemArray>.ProgressiveSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.NCE4C6BC02C516D01A520D637C439208D242C8AE9531A18D0486B38B988B81CB6.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Progressive);
     }
 }
 #pragma warning restore CS1591 // Missing XML comment for publicly visible type or member

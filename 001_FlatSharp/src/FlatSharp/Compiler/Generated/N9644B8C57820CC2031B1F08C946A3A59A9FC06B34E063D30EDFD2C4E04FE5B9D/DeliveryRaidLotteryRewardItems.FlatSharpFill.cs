@@ -18,6 +18,7 @@ namespace FlatSharp.Compiler.Generated.N9644B8C57820CC2031B1F08C946A3A59A9FC06B3
     using System.Runtime.CompilerServices;
     using System.Collections.Generic;
     using FlatSharp;
+    using FlatSharp.Internal;
 
     internal static class Helpers
     {

@@ -17,6 +17,7 @@ namespace FlatSharp.Compiler.Generated.NAEDC05B62059048FE56C9183B82FD9A9CE3B09A3
     using System.Runtime.CompilerServices;
     using System.Collections.Generic;
     using FlatSharp;
+    using FlatSharp.Internal;
 
     internal static class Helpers
     {

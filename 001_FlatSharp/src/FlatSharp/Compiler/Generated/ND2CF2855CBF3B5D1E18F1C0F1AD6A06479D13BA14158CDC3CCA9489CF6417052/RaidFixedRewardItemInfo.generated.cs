@@ -4,6 +4,7 @@ namespace FlatSharp.Compiler.Generated.ND2CF2855CBF3B5D1E18F1C0F1AD6A06479D13BA1
     using System;
     using System.Runtime.CompilerServices;
     using FlatSharp;
+    using FlatSharp.Internal;
 
     internal static class Helpers
     {

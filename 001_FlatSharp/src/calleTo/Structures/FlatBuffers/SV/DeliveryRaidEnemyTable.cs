@@ -21,6 +21,12 @@ public class DeliveryRaidEnemyTable
     {
     }
 
+    [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
+    public DeliveryRaidEnemyTable(DeliveryRaidEnemyTable source)
+    {
+        Info = global::FlatSharp.Compiler.Generated.CloneHelpers_4d7b1ebc5dec4773bb594d3e6ee0acd5.Clone(source.Info);
+    }
+
     protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext? context)
     {
     }

@@ -35,11 +35,11 @@ public class DeliveryRaidEnemyTableArray : IFlatBufferSerializable<DeliveryRaidE
     [FlatBufferItem(0, Required = true)]
     [FlatBufferMetadata(FlatBufferMetadataKind.Attribute, "required", "0")]
     public virtual required IList<DeliveryRaidEnemyTable> Table { get; set; }
-    public static ISerializer<DeliveryRaidEnemyTableArray> Serializer { get; }
+    public static ISerializer<DeliveryRaidEnemyTableArray> Serializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.N764AD33D58DBDA8FBCDA59A1D7573E8C6B8C666A006EAD531041D3BC77958573.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     ISerializer IFlatBufferSerializable.Serializer => (ISerializer)((IFlatBufferSerializable<DeliveryRaidEnemyTableArray>)this).Serializer;
     ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.Serializer => Serializer;
-    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.LazySerializer { get; }
-    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.GreedySerializer { get; }
-    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.GreedyMutableSerializer { get; }
-    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.ProgressiveSerializer { get; }
+    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.LazySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.N764AD33D58DBDA8FBCDA59A1D7573E8C6B8C666A006EAD531041D3BC77958573.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Lazy);
+    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.GreedySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.N764AD33D58DBDA8FBCDA59A1D7573E8C6B8C666A006EAD531041D3BC77958573.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Greedy);
+    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.GreedyMutableSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.N764AD33D58DBDA8FBCDA59A1D7573E8C6B8C666A006EAD531041D3BC77958573.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+    static ISerializer<DeliveryRaidEnemyTableArray> IFlatBufferSerializable<DeliveryRaidEnemyTableArray>.ProgressiveSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.N764AD33D58DBDA8FBCDA59A1D7573E8C6B8C666A006EAD531041D3BC77958573.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Progressive);
 }

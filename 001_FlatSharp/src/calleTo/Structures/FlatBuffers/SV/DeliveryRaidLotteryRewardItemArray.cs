@@ -35,11 +35,11 @@ public class DeliveryRaidLotteryRewardItemArray : IFlatBufferSerializable<Delive
     [FlatBufferItem(0, Required = true)]
     [FlatBufferMetadata(FlatBufferMetadataKind.Attribute, "required", "0")]
     public virtual required IList<DeliveryRaidLotteryRewardItem> Table { get; set; }
-    public static ISerializer<DeliveryRaidLotteryRewardItemArray> Serializer { get; }
+    public static ISerializer<DeliveryRaidLotteryRewardItemArray> Serializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidLotteryRewardItemArray>(new global::FlatSharp.Compiler.Generated.NAEDC05B62059048FE56C9183B82FD9A9CE3B09A397342C13D3465FD30D0519C5.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     ISerializer IFlatBufferSerializable.Serializer => (ISerializer)((IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>)this).Serializer;
     ISerializer<DeliveryRaidLotteryRewardItemArray> IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>.Serializer => Serializer;
-    static ISerializer<DeliveryRaidLotteryRewardItemArray> IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>.LazySerializer { get; }
-    static ISerializer<DeliveryRaidLotteryRewardItemArray> IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>.GreedySerializer { get; }
-    static ISerializer<DeliveryRaidLotteryRewardItemArray> IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>.GreedyMutableSerializer { get; }
-    static ISerializer<DeliveryRaidLotteryRewardItemArray> IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>.ProgressiveSerializer { get; }
+    static ISerializer<DeliveryRaidLotteryRewardItemArray> IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>.LazySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidLotteryRewardItemArray>(new global::FlatSharp.Compiler.Generated.NAEDC05B62059048FE56C9183B82FD9A9CE3B09A397342C13D3465FD30D0519C5.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Lazy);
+    static ISerializer<DeliveryRaidLotteryRewardItemArray> IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>.GreedySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidLotteryRewardItemArray>(new global::FlatSharp.Compiler.Generated.NAEDC05B62059048FE56C9183B82FD9A9CE3B09A397342C13D3465FD30D0519C5.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Greedy);
+    static ISerializer<DeliveryRaidLotteryRewardItemArray> IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>.GreedyMutableSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidLotteryRewardItemArray>(new global::FlatSharp.Compiler.Generated.NAEDC05B62059048FE56C9183B82FD9A9CE3B09A397342C13D3465FD30D0519C5.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+    static ISerializer<DeliveryRaidLotteryRewardItemArray> IFlatBufferSerializable<DeliveryRaidLotteryRewardItemArray>.ProgressiveSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidLotteryRewardItemArray>(new global::FlatSharp.Compiler.Generated.NAEDC05B62059048FE56C9183B82FD9A9CE3B09A397342C13D3465FD30D0519C5.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Progressive);
 }

@@ -35,11 +35,11 @@ public class DeliveryRaidPriorityArray : IFlatBufferSerializable<DeliveryRaidPri
     [FlatBufferItem(0, Required = true)]
     [FlatBufferMetadata(FlatBufferMetadataKind.Attribute, "required", "0")]
     public virtual required IList<DeliveryRaidPriority> Table { get; set; }
-    public static ISerializer<DeliveryRaidPriorityArray> Serializer { get; }
+    public static ISerializer<DeliveryRaidPriorityArray> Serializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidPriorityArray>(new global::FlatSharp.Compiler.Generated.N4718750ACF52DB28E358181AA376B04C883BDB9A6FCB5F4066807F90B466D89B.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     ISerializer IFlatBufferSerializable.Serializer => (ISerializer)((IFlatBufferSerializable<DeliveryRaidPriorityArray>)this).Serializer;
     ISerializer<DeliveryRaidPriorityArray> IFlatBufferSerializable<DeliveryRaidPriorityArray>.Serializer => Serializer;
-    static ISerializer<DeliveryRaidPriorityArray> IFlatBufferSerializable<DeliveryRaidPriorityArray>.LazySerializer { get; }
-    static ISerializer<DeliveryRaidPriorityArray> IFlatBufferSerializable<DeliveryRaidPriorityArray>.GreedySerializer { get; }
-    static ISerializer<DeliveryRaidPriorityArray> IFlatBufferSerializable<DeliveryRaidPriorityArray>.GreedyMutableSerializer { get; }
-    static ISerializer<DeliveryRaidPriorityArray> IFlatBufferSerializable<DeliveryRaidPriorityArray>.ProgressiveSerializer { get; }
+    static ISerializer<DeliveryRaidPriorityArray> IFlatBufferSerializable<DeliveryRaidPriorityArray>.LazySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidPriorityArray>(new global::FlatSharp.Compiler.Generated.N4718750ACF52DB28E358181AA376B04C883BDB9A6FCB5F4066807F90B466D89B.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Lazy);
+    static ISerializer<DeliveryRaidPriorityArray> IFlatBufferSerializable<DeliveryRaidPriorityArray>.GreedySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidPriorityArray>(new global::FlatSharp.Compiler.Generated.N4718750ACF52DB28E358181AA376B04C883BDB9A6FCB5F4066807F90B466D89B.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Greedy);
+    static ISerializer<DeliveryRaidPriorityArray> IFlatBufferSerializable<DeliveryRaidPriorityArray>.GreedyMutableSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidPriorityArray>(new global::FlatSharp.Compiler.Generated.N4718750ACF52DB28E358181AA376B04C883BDB9A6FCB5F4066807F90B466D89B.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+    static ISerializer<DeliveryRaidPriorityArray> IFlatBufferSerializable<DeliveryRaidPriorityArray>.ProgressiveSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<DeliveryRaidPriorityArray>(new global::FlatSharp.Compiler.Generated.N4718750ACF52DB28E358181AA376B04C883BDB9A6FCB5F4066807F90B466D89B.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Progressive);
 }

@@ -7,7 +7,7 @@ namespace calleTo.Structures.FlatBuffers.SV;
 /// existing files, so new fields take index 18 onward.
 /// </summary>
 [FlatBufferTable]
-public class MeteorSetting
+public partial class MeteorSetting
 {
     [FlatBufferItem(0)] public virtual required string DecorationName { get; set; }
     [FlatBufferItem(1)] public virtual string? DecorationNameShort { get; set; }

@@ -20,10 +20,10 @@ public class RaidBossExtraData
     /// </summary>
     public RaidBossExtraData()
     {
-        Timing = RaidBossExtraTimingType.NONE;
+        Timing = RaidBossExtraTimingType.NoExtraTiming;
         Action = RaidBossExtraActType.NONE;
         Value = 0;
-        Wazano = WazaID.Default;
+        Wazano = WazaID.WAZA_NULL;
     }
     protected RaidBossExtraData(FlatBufferDeserializationContext context) { }
     [SetsRequiredMembers]

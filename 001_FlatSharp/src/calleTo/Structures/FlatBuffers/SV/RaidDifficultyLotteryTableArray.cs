@@ -49,19 +49,19 @@ namespace calleTo.Structures.FlatBuffers.SV
         [global::FlatSharp.Attributes.FlatBufferMetadata(global::FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttributeInfo, "required", "0")]
         public virtual required global::System.Collections.Generic.IList<global::calleTo.Structures.FlatBuffers.SV.RaidDifficultyLotteryTable> Table { get; set; }
 
-        public static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> Serializer { get; }
+        public static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> Serializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidDifficultyLotteryTableArray>(new global::FlatSharp.Compiler.Generated.N5AD5E530B8B62709978C96688B087F19FF9464AEBC6AB35B4302EA49F538CA7C.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
 
         global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> global::FlatSharp.IFlatBufferSerializable<RaidDifficultyLotteryTableArray>.Serializer => Serializer;
 
-        static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> global::FlatSharp.IFlatBufferSerializable<RaidDifficultyLotteryTableArray>.LazySerializer { get; }
+        static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> global::FlatSharp.IFlatBufferSerializable<RaidDifficultyLotteryTableArray>.LazySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidDifficultyLotteryTableArray>(new global::FlatSharp.Compiler.Generated.N5AD5E530B8B62709978C96688B087F19FF9464AEBC6AB35B4302EA49F538CA7C.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Lazy);
 
-        static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> global::FlatSharp.IFlatBufferSerializable<RaidDifficultyLotteryTableArray>.GreedySerializer { get; }
+        static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> global::FlatSharp.IFlatBufferSerializable<RaidDifficultyLotteryTableArray>.GreedySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidDifficultyLotteryTableArray>(new global::FlatSharp.Compiler.Generated.N5AD5E530B8B62709978C96688B087F19FF9464AEBC6AB35B4302EA49F538CA7C.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Greedy);
 
-        static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> global::FlatSharp.IFlatBufferSerializable<RaidDifficultyLotteryTableArray>.GreedyMutableSerializer { get; }
+        static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> global::FlatSharp.IFlatBufferSerializable<RaidDifficultyLotteryTableArray>.GreedyMutableSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidDifficultyLotteryTableArray>(new global::FlatSharp.Compiler.Generated.N5AD5E530B8B62709978C96688B087F19FF9464AEBC6AB35B4302EA49F538CA7C.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
-        static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> global::FlatSharp.IFlatBufferSerializable<RaidDifficultyLotteryTableArray>.ProgressiveSerializer { get; }
+        static global::FlatSharp.ISerializer<RaidDifficultyLotteryTableArray> global::FlatSharp.IFlatBufferSerializable<RaidDifficultyLotteryTableArray>.ProgressiveSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidDifficultyLotteryTableArray>(new global::FlatSharp.Compiler.Generated.N5AD5E530B8B62709978C96688B087F19FF9464AEBC6AB35B4302EA49F538CA7C.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Progressive);
     }
 }
 

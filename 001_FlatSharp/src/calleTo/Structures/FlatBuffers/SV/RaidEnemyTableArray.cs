@@ -49,19 +49,19 @@ namespace calleTo.Structures.FlatBuffers.SV
         [global::FlatSharp.Attributes.FlatBufferMetadata(global::FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttributeInfo, "required", "0")]
         public virtual required global::System.Collections.Generic.IList<global::calleTo.Structures.FlatBuffers.SV.RaidEnemyTable> Table { get; set; }
 
-        public static global::FlatSharp.ISerializer<RaidEnemyTableArray> Serializer { get; }
+        public static global::FlatSharp.ISerializer<RaidEnemyTableArray> Serializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.NE1F51C03CF6FC87EB4C4589C61E3B94FC1C5A73BF2EA9E152153A6604B183C90.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
 
         global::FlatSharp.ISerializer<RaidEnemyTableArray> global::FlatSharp.IFlatBufferSerializable<RaidEnemyTableArray>.Serializer => Serializer;
 
-        static global::FlatSharp.ISerializer<RaidEnemyTableArray> global::FlatSharp.IFlatBufferSerializable<RaidEnemyTableArray>.LazySerializer { get; }
+        static global::FlatSharp.ISerializer<RaidEnemyTableArray> global::FlatSharp.IFlatBufferSerializable<RaidEnemyTableArray>.LazySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.NE1F51C03CF6FC87EB4C4589C61E3B94FC1C5A73BF2EA9E152153A6604B183C90.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Lazy);
 
-        static global::FlatSharp.ISerializer<RaidEnemyTableArray> global::FlatSharp.IFlatBufferSerializable<RaidEnemyTableArray>.GreedySerializer { get; }
+        static global::FlatSharp.ISerializer<RaidEnemyTableArray> global::FlatSharp.IFlatBufferSerializable<RaidEnemyTableArray>.GreedySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.NE1F51C03CF6FC87EB4C4589C61E3B94FC1C5A73BF2EA9E152153A6604B183C90.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Greedy);
 
-        static global::FlatSharp.ISerializer<RaidEnemyTableArray> global::FlatSharp.IFlatBufferSerializable<RaidEnemyTableArray>.GreedyMutableSerializer { get; }
+        static global::FlatSharp.ISerializer<RaidEnemyTableArray> global::FlatSharp.IFlatBufferSerializable<RaidEnemyTableArray>.GreedyMutableSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.NE1F51C03CF6FC87EB4C4589C61E3B94FC1C5A73BF2EA9E152153A6604B183C90.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
-        static global::FlatSharp.ISerializer<RaidEnemyTableArray> global::FlatSharp.IFlatBufferSerializable<RaidEnemyTableArray>.ProgressiveSerializer { get; }
+        static global::FlatSharp.ISerializer<RaidEnemyTableArray> global::FlatSharp.IFlatBufferSerializable<RaidEnemyTableArray>.ProgressiveSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidEnemyTableArray>(new global::FlatSharp.Compiler.Generated.NE1F51C03CF6FC87EB4C4589C61E3B94FC1C5A73BF2EA9E152153A6604B183C90.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Progressive);
     }
 }
 

@@ -49,19 +49,19 @@ namespace calleTo.Structures.FlatBuffers.SV
         [global::FlatSharp.Attributes.FlatBufferMetadata(global::FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttributeInfo, "required", "0")]
         public virtual required global::System.Collections.Generic.IList<global::calleTo.Structures.FlatBuffers.SV.RaidFixedRewardItem> Table { get; set; }
 
-        public static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> Serializer { get; }
+        public static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> Serializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.N45CF85B50DD442944BF64A5DB4A5F196F05449427A7DCAC260F6F433164044FD.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
 
         global::FlatSharp.ISerializer<RaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<RaidFixedRewardItemArray>.Serializer => Serializer;
 
-        static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<RaidFixedRewardItemArray>.LazySerializer { get; }
+        static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<RaidFixedRewardItemArray>.LazySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.N45CF85B50DD442944BF64A5DB4A5F196F05449427A7DCAC260F6F433164044FD.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Lazy);
 
-        static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<RaidFixedRewardItemArray>.GreedySerializer { get; }
+        static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<RaidFixedRewardItemArray>.GreedySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.N45CF85B50DD442944BF64A5DB4A5F196F05449427A7DCAC260F6F433164044FD.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Greedy);
 
-        static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<RaidFixedRewardItemArray>.GreedyMutableSerializer { get; }
+        static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<RaidFixedRewardItemArray>.GreedyMutableSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.N45CF85B50DD442944BF64A5DB4A5F196F05449427A7DCAC260F6F433164044FD.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
-        static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<RaidFixedRewardItemArray>.ProgressiveSerializer { get; }
+        static global::FlatSharp.ISerializer<RaidFixedRewardItemArray> global::FlatSharp.IFlatBufferSerializable<RaidFixedRewardItemArray>.ProgressiveSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidFixedRewardItemArray>(new global::FlatSharp.Compiler.Generated.N45CF85B50DD442944BF64A5DB4A5F196F05449427A7DCAC260F6F433164044FD.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Progressive);
     }
 }
 

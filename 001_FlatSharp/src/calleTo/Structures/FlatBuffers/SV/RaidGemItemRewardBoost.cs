@@ -84,19 +84,19 @@ namespace calleTo.Structures.FlatBuffers.SV
         [global::FlatSharp.Attributes.FlatBufferItem(6)]
         public virtual int Difficulty7 { get; set; }
 
-        public static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> Serializer { get; }
+        public static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> Serializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidGemItemRewardBoost>(new global::FlatSharp.Compiler.Generated.N956BBDED656302828E52F55834E23FEFE0C83E31CF53F73D65FAE98C8F05D556.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
 
         global::FlatSharp.ISerializer<RaidGemItemRewardBoost> global::FlatSharp.IFlatBufferSerializable<RaidGemItemRewardBoost>.Serializer => Serializer;
 
-        static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> global::FlatSharp.IFlatBufferSerializable<RaidGemItemRewardBoost>.LazySerializer { get; }
+        static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> global::FlatSharp.IFlatBufferSerializable<RaidGemItemRewardBoost>.LazySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidGemItemRewardBoost>(new global::FlatSharp.Compiler.Generated.N956BBDED656302828E52F55834E23FEFE0C83E31CF53F73D65FAE98C8F05D556.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Lazy);
 
-        static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> global::FlatSharp.IFlatBufferSerializable<RaidGemItemRewardBoost>.GreedySerializer { get; }
+        static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> global::FlatSharp.IFlatBufferSerializable<RaidGemItemRewardBoost>.GreedySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidGemItemRewardBoost>(new global::FlatSharp.Compiler.Generated.N956BBDED656302828E52F55834E23FEFE0C83E31CF53F73D65FAE98C8F05D556.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Greedy);
 
-        static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> global::FlatSharp.IFlatBufferSerializable<RaidGemItemRewardBoost>.GreedyMutableSerializer { get; }
+        static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> global::FlatSharp.IFlatBufferSerializable<RaidGemItemRewardBoost>.GreedyMutableSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidGemItemRewardBoost>(new global::FlatSharp.Compiler.Generated.N956BBDED656302828E52F55834E23FEFE0C83E31CF53F73D65FAE98C8F05D556.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
-        static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> global::FlatSharp.IFlatBufferSerializable<RaidGemItemRewardBoost>.ProgressiveSerializer { get; }
+        static global::FlatSharp.ISerializer<RaidGemItemRewardBoost> global::FlatSharp.IFlatBufferSerializable<RaidGemItemRewardBoost>.ProgressiveSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<RaidGemItemRewardBoost>(new global::FlatSharp.Compiler.Generated.N956BBDED656302828E52F55834E23FEFE0C83E31CF53F73D65FAE98C8F05D556.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Progressive);
     }
 }
 

@@ -10,7 +10,7 @@ namespace calleTo.Structures.FlatBuffers.SV;
 /// size assertion and the field layout.
 /// </summary>
 [FlatBufferEnum(typeof(ushort))]
-public enum WazaID
+public enum WazaID : ushort
 {
     WAZA_NULL = 0,
 }

@@ -57,7 +57,7 @@ namespace FlatSharp.Compiler.Generated.NCB619F3B88E4B61FCC09F45ADFCD39C726DDF0C3
             // Keeps the first 4 bytes free for the root uoffset that Serialize writes at position
             // 0.
             context.Offset = 4;
-            global::FlatSharp.Compiler.Generated.N2AA474C8C0AEDA4EA53CF724A8F9E030C4ECC02E62203D9E99AEDD3B63FDABA3.Helpers.Serialize(writer, target, root, 0, context);
+            Helpers.Serialize(writer, target, root, 0, context);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace FlatSharp.Compiler.Generated.NCB619F3B88E4B61FCC09F45ADFCD39C726DDF0C3
         public int GetMaxSize(global::calleTo.Structures.FlatBuffers.SV.ConditionSimpleAutoBattleHecklerAreaArray root)
         {
             int result = 0;
-            result += global::FlatSharp.Compiler.Generated.N2AA474C8C0AEDA4EA53CF724A8F9E030C4ECC02E62203D9E99AEDD3B63FDABA3.Helpers.GetMaxSize(root);
+            result += Helpers.GetMaxSize(root);
             return result;
         }
 
@@ -93,7 +93,7 @@ namespace FlatSharp.Compiler.Generated.NCB619F3B88E4B61FCC09F45ADFCD39C726DDF0C3
             in global::FlatSharp.Internal.GeneratedSerializerParseArguments args)
             where TInputBuffer : global::FlatSharp.IInputBuffer
         {
-            return global::FlatSharp.Compiler.Generated.N2AA474C8C0AEDA4EA53CF724A8F9E030C4ECC02E62203D9E99AEDD3B63FDABA3.Helpers.Parse_GreedyMutable(buffer, args.Offset, args.DepthLimit);
+            return Helpers.Parse_GreedyMutable(buffer, args.Offset, args.DepthLimit);
         }
 
         /// <summary>
@@ -133,6 +133,8 @@ namespace FlatSharp.Compiler.Generated.NCB619F3B88E4B61FCC09F45ADFCD39C726DDF0C3
 
 namespace FlatSharp.Compiler.Generated.N2AA474C8C0AEDA4EA53CF724A8F9E030C4ECC02E62203D9E99AEDD3B63FDABA3
 {
+    using FlatSharp.Internal;
+
     /// <summary>
     /// Provides helper methods for parsing and serializing type 'ConditionSimpleAutoBattleHecklerArea'
     /// </summary>
