@@ -27,7 +27,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path251 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex252Value(
                 TInputBuffer buffer,
@@ -43,7 +42,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path252 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex253Value(
                 TInputBuffer buffer,
@@ -59,7 +57,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path253 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex254Value(
                 TInputBuffer buffer,
@@ -75,7 +72,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path254 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex255Value(
                 TInputBuffer buffer,
@@ -91,7 +87,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path255 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex256Value(
                 TInputBuffer buffer,
@@ -107,7 +102,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path256 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex257Value(
                 TInputBuffer buffer,
@@ -123,7 +117,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path257 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex258Value(
                 TInputBuffer buffer,
@@ -139,7 +132,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path258 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex259Value(
                 TInputBuffer buffer,
@@ -155,7 +147,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path259 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex260Value(
                 TInputBuffer buffer,
@@ -171,7 +162,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path260 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex261Value(
                 TInputBuffer buffer,
@@ -187,7 +177,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path261 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex262Value(
                 TInputBuffer buffer,
@@ -203,7 +192,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path262 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex263Value(
                 TInputBuffer buffer,
@@ -219,7 +207,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path263 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex264Value(
                 TInputBuffer buffer,
@@ -235,7 +222,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path264 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex265Value(
                 TInputBuffer buffer,
@@ -251,7 +237,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path265 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex266Value(
                 TInputBuffer buffer,
@@ -267,7 +252,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path266 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex267Value(
                 TInputBuffer buffer,
@@ -283,7 +267,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path267 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex268Value(
                 TInputBuffer buffer,
@@ -299,7 +282,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path268 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex269Value(
                 TInputBuffer buffer,
@@ -315,7 +297,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path269 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex270Value(
                 TInputBuffer buffer,
@@ -331,7 +312,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path270 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex271Value(
                 TInputBuffer buffer,
@@ -347,7 +327,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path271 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex272Value(
                 TInputBuffer buffer,
@@ -363,7 +342,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path272 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex273Value(
                 TInputBuffer buffer,
@@ -379,7 +357,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path273 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex274Value(
                 TInputBuffer buffer,
@@ -395,7 +372,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path274 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex275Value(
                 TInputBuffer buffer,
@@ -411,7 +387,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path275 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex276Value(
                 TInputBuffer buffer,
@@ -427,7 +402,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path276 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex277Value(
                 TInputBuffer buffer,
@@ -443,7 +417,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path277 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex278Value(
                 TInputBuffer buffer,
@@ -459,7 +432,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path278 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex279Value(
                 TInputBuffer buffer,
@@ -475,7 +447,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path279 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex280Value(
                 TInputBuffer buffer,
@@ -491,7 +462,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path280 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex281Value(
                 TInputBuffer buffer,
@@ -507,7 +477,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path281 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex282Value(
                 TInputBuffer buffer,
@@ -523,7 +492,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path282 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex283Value(
                 TInputBuffer buffer,
@@ -539,7 +507,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path283 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex284Value(
                 TInputBuffer buffer,
@@ -555,7 +522,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path284 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex285Value(
                 TInputBuffer buffer,
@@ -571,7 +537,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path285 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex286Value(
                 TInputBuffer buffer,
@@ -587,7 +552,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
 
-            public override required string Path286 { get; set; }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex287Value(
                 TInputBuffer buffer,
@@ -602,8 +566,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int subOffset = offset + memOffset;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, subOffset, remainingDepth);
             }
-
-            public override required string Path287 { get; set; }
         }
     }
 }

@@ -41,12 +41,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Holds the value once it is set. Being required, it must be assigned in any object
-            /// initializer. Assigning it changes only this object, not the buffer it was read from.
-            /// </summary>
-            public override required global::System.String Path325 { get; set; }
-
-            /// <summary>
             /// Same read pattern as index 325, for field index 326. The index must stay equal to
             /// the schema index of Path326.
             /// </summary>
@@ -62,11 +56,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Edits stay in this object and never reach the source buffer.
-            /// </summary>
-            public override required global::System.String Path326 { get; set; }
 
             /// <summary>
             /// Reads field 327. A zero vtable offset is reported as a missing required Path327.
@@ -86,11 +75,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. The stored value is what callers see after any edit.
-            /// </summary>
-            public override required global::System.String Path327 { get; set; }
-
-            /// <summary>
             /// Reads field 328. The position is the table start plus the vtable offset, as in the
             /// example for Path325.
             /// </summary>
@@ -105,11 +89,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Assigning it does not write back into the buffer.
-            /// </summary>
-            public override required global::System.String Path328 { get; set; }
 
             /// <summary>
             /// Reads field 329. A missing field is reported as invalid data, never as null.
@@ -127,11 +106,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable, and it overrides the base property of the same name.
-            /// </summary>
-            public override required global::System.String Path329 { get; set; }
-
-            /// <summary>
             /// Reads field 330. remainingDepth passes through unchanged to the string helper.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -145,11 +119,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Edits affect only this instance.
-            /// </summary>
-            public override required global::System.String Path330 { get; set; }
 
             /// <summary>
             /// Reads field 331. A zero offset means the field is absent from this table.
@@ -167,11 +136,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable, like every path property in this class.
-            /// </summary>
-            public override required global::System.String Path331 { get; set; }
-
-            /// <summary>
             /// Reads field 332. The index must stay aligned with the schema's Path332.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -185,11 +149,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Assigning it does not write back into the buffer.
-            /// </summary>
-            public override required global::System.String Path332 { get; set; }
 
             /// <summary>
             /// Reads field 333. Data whose vtable stops before index 333 is rejected here.
@@ -207,11 +166,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits stay in this object.
-            /// </summary>
-            public override required global::System.String Path333 { get; set; }
-
-            /// <summary>
             /// Reads field 334. The absolute position is the table offset plus the field offset.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -225,11 +179,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable, overriding the base property.
-            /// </summary>
-            public override required global::System.String Path334 { get; set; }
 
             /// <summary>
             /// Reads field 335. A missing value is reported under the name Path335.
@@ -247,11 +196,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits affect only this instance.
-            /// </summary>
-            public override required global::System.String Path335 { get; set; }
-
-            /// <summary>
             /// Reads field 336. The vtable index must stay equal to the schema index.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -265,11 +209,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Assigning it does not write back into the buffer.
-            /// </summary>
-            public override required global::System.String Path336 { get; set; }
 
             /// <summary>
             /// Reads field 337. A zero offset is reported as invalid data.
@@ -287,11 +226,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits stay in this object.
-            /// </summary>
-            public override required global::System.String Path337 { get; set; }
-
-            /// <summary>
             /// Reads field 338. The caller's depth budget passes through unchanged.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -305,11 +239,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable, overriding the base property.
-            /// </summary>
-            public override required global::System.String Path338 { get; set; }
 
             /// <summary>
             /// Reads field 339. A vtable too short to reach 339 yields zero and is rejected.
@@ -327,11 +256,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits affect only this instance.
-            /// </summary>
-            public override required global::System.String Path339 { get; set; }
-
-            /// <summary>
             /// Reads field 340. The index must keep matching the schema's Path340.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -345,11 +269,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Assigning it does not write back into the buffer.
-            /// </summary>
-            public override required global::System.String Path340 { get; set; }
 
             /// <summary>
             /// Reads field 341. A missing field is reported by its full property path.
@@ -367,11 +286,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits stay in this object.
-            /// </summary>
-            public override required global::System.String Path341 { get; set; }
-
-            /// <summary>
             /// Reads field 342. The position is table start plus field offset.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -385,11 +299,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable, overriding the base property.
-            /// </summary>
-            public override required global::System.String Path342 { get; set; }
 
             /// <summary>
             /// Reads field 343. A zero offset means the field is absent and is reported as invalid
@@ -408,11 +317,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits affect only this instance.
-            /// </summary>
-            public override required global::System.String Path343 { get; set; }
-
-            /// <summary>
             /// Reads field 344. The index must stay in step with the schema.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -426,11 +330,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Assigning it does not write back into the buffer.
-            /// </summary>
-            public override required global::System.String Path344 { get; set; }
 
             /// <summary>
             /// Reads field 345. A missing value is never returned as null.
@@ -448,11 +347,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits stay in this object.
-            /// </summary>
-            public override required global::System.String Path345 { get; set; }
-
-            /// <summary>
             /// Reads field 346. remainingDepth passes through unchanged.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -466,11 +360,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable, overriding the base property.
-            /// </summary>
-            public override required global::System.String Path346 { get; set; }
 
             /// <summary>
             /// Reads field 347. Data whose vtable stops before index 347 is rejected.
@@ -488,11 +377,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits affect only this instance.
-            /// </summary>
-            public override required global::System.String Path347 { get; set; }
-
-            /// <summary>
             /// Reads field 348. The index must match the schema's Path348.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -506,11 +390,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Assigning it does not write back into the buffer.
-            /// </summary>
-            public override required global::System.String Path348 { get; set; }
 
             /// <summary>
             /// Reads field 349. A zero offset is reported under the name Path349.
@@ -528,11 +407,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits stay in this object.
-            /// </summary>
-            public override required global::System.String Path349 { get; set; }
-
-            /// <summary>
             /// Reads field 350. The absolute position is the table offset plus the field offset.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -546,11 +420,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable, overriding the base property.
-            /// </summary>
-            public override required global::System.String Path350 { get; set; }
 
             /// <summary>
             /// Reads field 351. A missing field is reported as invalid data.
@@ -568,11 +437,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits affect only this instance.
-            /// </summary>
-            public override required global::System.String Path351 { get; set; }
-
-            /// <summary>
             /// Reads field 352. The index must stay aligned with the schema.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -586,11 +450,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Assigning it does not write back into the buffer.
-            /// </summary>
-            public override required global::System.String Path352 { get; set; }
 
             /// <summary>
             /// Reads field 353. A zero offset means absent or past the end of the vtable.
@@ -608,11 +467,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits stay in this object.
-            /// </summary>
-            public override required global::System.String Path353 { get; set; }
-
-            /// <summary>
             /// Reads field 354. The caller's depth budget passes through unchanged.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -626,11 +480,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable, overriding the base property.
-            /// </summary>
-            public override required global::System.String Path354 { get; set; }
 
             /// <summary>
             /// Reads field 355. A missing value is reported under the name Path355.
@@ -648,11 +497,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits affect only this instance.
-            /// </summary>
-            public override required global::System.String Path355 { get; set; }
-
-            /// <summary>
             /// Reads field 356. The index must keep matching the schema's Path356.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -666,11 +510,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Assigning it does not write back into the buffer.
-            /// </summary>
-            public override required global::System.String Path356 { get; set; }
 
             /// <summary>
             /// Reads field 357. A zero offset is rejected instead of read.
@@ -688,11 +527,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits stay in this object.
-            /// </summary>
-            public override required global::System.String Path357 { get; set; }
-
-            /// <summary>
             /// Reads field 358. The position is table start plus field offset.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -706,11 +540,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable, overriding the base property.
-            /// </summary>
-            public override required global::System.String Path358 { get; set; }
 
             /// <summary>
             /// Reads field 359. Data whose vtable stops before index 359 is rejected.
@@ -728,11 +557,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// Required and settable. Edits affect only this instance.
-            /// </summary>
-            public override required global::System.String Path359 { get; set; }
-
-            /// <summary>
             /// Reads field 360. The index must stay equal to the schema index.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -746,11 +570,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Assigning it does not write back into the buffer.
-            /// </summary>
-            public override required global::System.String Path360 { get; set; }
 
             /// <summary>
             /// Reads field 361, the highest index in this class. A zero offset is reported as a
@@ -767,11 +586,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 int position = offset + __fieldOffset;
                 return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
-
-            /// <summary>
-            /// Required and settable. Edits stay in this object and never reach the source buffer.
-            /// </summary>
-            public override required global::System.String Path361 { get; set; }
         }
     }
 }

@@ -9,50 +9,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
         internal sealed partial class tableReader_85d42b63d1b7473fb4d10a98fdad04d9_GreedyMutable<TInputBuffer> : calleTo.Structures.FlatBuffers.SV.PokemonUniquePathData, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             /// <summary>
-            /// These values are read from the buffer once, up front, and each setter can replace a
-            /// value afterwards. Because they are required, any object initializer for this type
-            /// must assign every path. Path732 through Path768 each pair with a ReadIndex method
-            /// and a vtable index of the same number.
-            /// </summary>
-            public override required string Path732 { get; set; }
-            public override required string Path733 { get; set; }
-            public override required string Path734 { get; set; }
-            public override required string Path735 { get; set; }
-            public override required string Path736 { get; set; }
-            public override required string Path737 { get; set; }
-            public override required string Path738 { get; set; }
-            public override required string Path739 { get; set; }
-            public override required string Path740 { get; set; }
-            public override required string Path741 { get; set; }
-            public override required string Path742 { get; set; }
-            public override required string Path743 { get; set; }
-            public override required string Path744 { get; set; }
-            public override required string Path745 { get; set; }
-            public override required string Path746 { get; set; }
-            public override required string Path747 { get; set; }
-            public override required string Path748 { get; set; }
-            public override required string Path749 { get; set; }
-            public override required string Path750 { get; set; }
-            public override required string Path751 { get; set; }
-            public override required string Path752 { get; set; }
-            public override required string Path753 { get; set; }
-            public override required string Path754 { get; set; }
-            public override required string Path755 { get; set; }
-            public override required string Path756 { get; set; }
-            public override required string Path757 { get; set; }
-            public override required string Path758 { get; set; }
-            public override required string Path759 { get; set; }
-            public override required string Path760 { get; set; }
-            public override required string Path761 { get; set; }
-            public override required string Path762 { get; set; }
-            public override required string Path763 { get; set; }
-            public override required string Path764 { get; set; }
-            public override required string Path765 { get; set; }
-            public override required string Path766 { get; set; }
-            public override required string Path767 { get; set; }
-            public override required string Path768 { get; set; }
-
-            /// <summary>
             /// The JIT may inline this into its caller, and the result is the same either way.
             /// </summary>
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

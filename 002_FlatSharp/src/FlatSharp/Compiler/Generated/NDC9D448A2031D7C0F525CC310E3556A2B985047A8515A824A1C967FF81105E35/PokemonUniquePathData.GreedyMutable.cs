@@ -5,58 +5,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
         internal sealed partial class tableReader_85d42b63d1b7473fb4d10a98fdad04d9_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.PokemonUniquePathData, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             /// <summary>
-            /// Reader for the path table, built on the schema class. Each path is an auto-property
-            /// with a public setter. After the read the object holds plain strings, and assigning a
-            /// new value changes only this object, never the buffer. Because each override is
-            /// required, code that creates this type with new must set all thirty-seven paths,
-            /// Path214 through Path250, unless the constructor it calls is marked as setting
-            /// required members.
-            /// </summary>
-            public override required string Path214 { get; set; }
-            public override required string Path215 { get; set; }
-            public override required string Path216 { get; set; }
-            public override required string Path217 { get; set; }
-            public override required string Path218 { get; set; }
-            public override required string Path219 { get; set; }
-            public override required string Path220 { get; set; }
-            public override required string Path221 { get; set; }
-            public override required string Path222 { get; set; }
-            public override required string Path223 { get; set; }
-            public override required string Path224 { get; set; }
-            public override required string Path225 { get; set; }
-            public override required string Path226 { get; set; }
-            public override required string Path227 { get; set; }
-            public override required string Path228 { get; set; }
-            public override required string Path229 { get; set; }
-            public override required string Path230 { get; set; }
-            public override required string Path231 { get; set; }
-            public override required string Path232 { get; set; }
-            public override required string Path233 { get; set; }
-            public override required string Path234 { get; set; }
-            public override required string Path235 { get; set; }
-            public override required string Path236 { get; set; }
-            public override required string Path237 { get; set; }
-            public override required string Path238 { get; set; }
-            public override required string Path239 { get; set; }
-            public override required string Path240 { get; set; }
-            public override required string Path241 { get; set; }
-            public override required string Path242 { get; set; }
-            public override required string Path243 { get; set; }
-            public override required string Path244 { get; set; }
-            public override required string Path245 { get; set; }
-            public override required string Path246 { get; set; }
-            public override required string Path247 { get; set; }
-            public override required string Path248 { get; set; }
-            public override required string Path249 { get; set; }
-            /// <summary>
-            /// Path250 is the last field this reader maps. Indexes 214 to 250 each have a matching
-            /// ReadIndex method below. The number in the property name, the index passed to
-            /// OffsetOf and the name in the error text must stay in step, or a read fills or blames
-            /// the wrong field.
-            /// </summary>
-            public override required string Path250 { get; set; }
-
-            /// <summary>
             /// Reads the value at vtable index 214 as a string. The caller must pass as offset the
             /// start of this table in buffer, and as vtable the one that table points to. If a
             /// vtable is paired with another table's offset, the positions are wrong and nothing

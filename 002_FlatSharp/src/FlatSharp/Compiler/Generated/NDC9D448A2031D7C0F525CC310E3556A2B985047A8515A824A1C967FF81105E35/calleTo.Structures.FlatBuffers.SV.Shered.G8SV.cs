@@ -13,44 +13,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             where TInputBuffer : global::FlatSharp.IInputBuffer
         {
 
-            public override required string Path954 { get; set; }
-            public override required string Path955 { get; set; }
-            public override required string Path956 { get; set; }
-            public override required string Path957 { get; set; }
-            public override required string Path958 { get; set; }
-            public override required string Path959 { get; set; }
-            public override required string Path960 { get; set; }
-            public override required string Path961 { get; set; }
-            public override required string Path962 { get; set; }
-            public override required string Path963 { get; set; }
-            public override required string Path964 { get; set; }
-            public override required string Path965 { get; set; }
-            public override required string Path966 { get; set; }
-            public override required string Path967 { get; set; }
-            public override required string Path968 { get; set; }
-            public override required string Path969 { get; set; }
-            public override required string Path970 { get; set; }
-            public override required string Path971 { get; set; }
-            public override required string Path972 { get; set; }
-            public override required string Path973 { get; set; }
-            public override required string Path974 { get; set; }
-            public override required string Path975 { get; set; }
-            public override required string Path976 { get; set; }
-            public override required string Path977 { get; set; }
-            public override required string Path978 { get; set; }
-            public override required string Path979 { get; set; }
-            public override required string Path980 { get; set; }
-            public override required string Path981 { get; set; }
-            public override required string Path982 { get; set; }
-            public override required string Path983 { get; set; }
-            public override required string Path984 { get; set; }
-            public override required string Path985 { get; set; }
-            public override required string Path986 { get; set; }
-            public override required string Path987 { get; set; }
-            public override required string Path988 { get; set; }
-            public override required string Path989 { get; set; }
-            public override required string Path990 { get; set; }
-
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex954Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {

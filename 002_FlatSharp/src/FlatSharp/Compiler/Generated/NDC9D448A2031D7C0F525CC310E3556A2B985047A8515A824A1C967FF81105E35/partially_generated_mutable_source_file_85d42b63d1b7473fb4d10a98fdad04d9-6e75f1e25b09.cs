@@ -7,56 +7,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
     internal sealed partial class tableReader_85d42b63d1b7473fb4d10a98fdad04d9_GreedyMutable<TInputBuffer> : calleTo.Structures.FlatBuffers.SV.PokemonUniquePathData, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : FlatSharp.IInputBuffer
     {
         /// <summary>
-        /// These override the base record's path members and are all marked required (37 of them,
-        /// from Path177 to Path213). Any object initializer for this type must set every one of
-        /// them, and each has a matching ReadIndexNNNValue below that throws when its vtable entry
-        /// is zero.
-        /// </summary>
-        public override required string @Path177 { get; set; }
-        public override required string @Path178 { get; set; }
-        public override required string @Path179 { get; set; }
-        public override required string @Path180 { get; set; }
-        public override required string @Path181 { get; set; }
-        public override required string @Path182 { get; set; }
-        public override required string @Path183 { get; set; }
-        public override required string @Path184 { get; set; }
-        public override required string @Path185 { get; set; }
-        public override required string @Path186 { get; set; }
-        public override required string @Path187 { get; set; }
-        public override required string @Path188 { get; set; }
-        public override required string @Path189 { get; set; }
-        public override required string @Path190 { get; set; }
-        public override required string @Path191 { get; set; }
-        public override required string @Path192 { get; set; }
-        public override required string @Path193 { get; set; }
-        public override required string @Path194 { get; set; }
-        public override required string @Path195 { get; set; }
-        public override required string @Path196 { get; set; }
-        public override required string @Path197 { get; set; }
-        public override required string @Path198 { get; set; }
-        public override required string @Path199 { get; set; }
-        public override required string @Path200 { get; set; }
-        public override required string @Path201 { get; set; }
-        public override required string @Path202 { get; set; }
-        public override required string @Path203 { get; set; }
-        public override required string @Path204 { get; set; }
-        public override required string @Path205 { get; set; }
-        public override required string @Path206 { get; set; }
-        public override required string @Path207 { get; set; }
-        public override required string @Path208 { get; set; }
-        public override required string @Path209 { get; set; }
-        public override required string @Path210 { get; set; }
-        public override required string @Path211 { get; set; }
-        public override required string @Path212 { get; set; }
-        /// <summary>
-        /// This is the highest index read here. A vtable must be at least 4 + 2 * 213 + 2 = 432
-        /// bytes long to carry this field's entry; a shorter one makes Path213 count as absent.
-        /// </summary>
-        public override required string @Path213 { get; set; }
-
-
-
-        /// <summary>
         /// Each reader below has the same shape; only the field index and the name in the error
         /// message change. The index passed to OffsetOf and the name in the message must always
         /// match the property being read, or a missing field gets blamed on the wrong path.

@@ -42,16 +42,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
             }
 
             /// <summary>
-            /// 'required' makes any object initializer using new set Path584, unless a constructor
-            /// is marked as setting required members. The auto-property keeps the value in this
-            /// object, so setting it changes only this instance, never the bytes in the buffer.
-            /// </summary>
-            public override required string Path584
-            {
-                get; set;
-            }
-
-            /// <summary>
             /// Field 585 feeds Path585. The index passed to OffsetOf and the name in the error
             /// string must both stay 585, or data and errors land on the wrong property.
             /// </summary>
@@ -67,11 +57,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path585
-            {
-                get; set;
             }
 
             /// <summary>
@@ -92,11 +77,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path586
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 587 feeds Path587. An absent slot throws rather than returning an empty
             /// string, so callers never see a made-up value for this field.
@@ -113,11 +93,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path587
-            {
-                get; set;
             }
 
             /// <summary>
@@ -138,11 +113,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path588
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 589 feeds Path589. The number appears in OffsetOf and in the error name, and
             /// both must change together if the field moves.
@@ -159,11 +129,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path589
-            {
-                get; set;
             }
 
             /// <summary>
@@ -184,11 +149,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path590
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 591 feeds Path591. Depth is forwarded untouched because reading a string adds
             /// no nesting level.
@@ -205,11 +165,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path591
-            {
-                get; set;
             }
 
             /// <summary>
@@ -230,11 +185,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path592
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 593 feeds Path593. A table written without this field fails to load, since the
             /// field is required.
@@ -251,11 +201,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path593
-            {
-                get; set;
             }
 
             /// <summary>
@@ -276,11 +221,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path594
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 595 feeds Path595. Keep 595 the same in OffsetOf and in the error text so
             /// failures name the right property.
@@ -297,11 +237,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path595
-            {
-                get; set;
             }
 
             /// <summary>
@@ -322,11 +257,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path596
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 597 feeds Path597. The presence check comes before the sum, so an absent field
             /// is never read from the table start.
@@ -343,11 +273,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path597
-            {
-                get; set;
             }
 
             /// <summary>
@@ -368,11 +293,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path598
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 599 feeds Path599. Since it is required, a missing slot is invalid data, not
             /// an empty value.
@@ -389,11 +309,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path599
-            {
-                get; set;
             }
 
             /// <summary>
@@ -414,11 +329,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path600
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 601 feeds Path601. remainingDepth passes through as is, because strings carry
             /// no nested tables.
@@ -435,11 +345,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path601
-            {
-                get; set;
             }
 
             /// <summary>
@@ -460,11 +365,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path602
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 603 feeds Path603. Keep the 603 in OffsetOf and in the error text aligned with
             /// the property name.
@@ -481,11 +381,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path603
-            {
-                get; set;
             }
 
             /// <summary>
@@ -506,11 +401,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path604
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 605 feeds Path605. The zero check guards the sum that follows it and must not
             /// be moved after it.
@@ -527,11 +417,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path605
-            {
-                get; set;
             }
 
             /// <summary>
@@ -552,11 +437,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path606
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 607 feeds Path607. index marks the slot holding the string's offset, not the
             /// first character.
@@ -573,11 +453,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path607
-            {
-                get; set;
             }
 
             /// <summary>
@@ -598,11 +473,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path608
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 609 feeds Path609. Required means a table lacking this slot is rejected as
             /// invalid data.
@@ -619,11 +489,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path609
-            {
-                get; set;
             }
 
             /// <summary>
@@ -644,11 +509,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path610
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 611 feeds Path611. Depth is forwarded unchanged, since reading text adds no
             /// nesting level.
@@ -665,11 +525,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path611
-            {
-                get; set;
             }
 
             /// <summary>
@@ -690,11 +545,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path612
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 613 feeds Path613. Keep 613 consistent in OffsetOf and in the error name.
             /// </summary>
@@ -712,11 +562,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path613
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 614 feeds Path614. A zero entry throws instead of yielding an empty string.
             /// </summary>
@@ -732,11 +577,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path614
-            {
-                get; set;
             }
 
             /// <summary>
@@ -757,11 +597,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path615
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 616 feeds Path616. The full property name in the error text ties a failure to
             /// this field.
@@ -778,11 +613,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path616
-            {
-                get; set;
             }
 
             /// <summary>
@@ -803,11 +633,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path617
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 618 feeds Path618. Both occurrences of 618 must stay in step with the property
             /// name.
@@ -824,11 +649,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path618
-            {
-                get; set;
             }
 
             /// <summary>
@@ -849,11 +669,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
-            public override required string Path619
-            {
-                get; set;
-            }
-
             /// <summary>
             /// Field 620 feeds Path620, following the same rules: zero means absent and throws; any
             /// other value is added to offset and the result is handed to Parse.
@@ -870,11 +685,6 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
 
                 index = offset + fieldAbsoluteLocation;
                 return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
-            }
-
-            public override required string Path620
-            {
-                get; set;
             }
         }
     }

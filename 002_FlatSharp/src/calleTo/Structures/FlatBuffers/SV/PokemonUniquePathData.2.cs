@@ -2,7 +2,6 @@ using FlatSharp.Attributes;
 
 namespace calleTo.Structures.FlatBuffers.SV;
 
-[FlatBufferTable(BuildSerializer = true)]
 [FlatBufferMetadata(FlatBufferMetadataKind.FbsAttribute, "fs_serializer", "0")]
 [System.Diagnostics.DebuggerTypeProxy("calleTo.Structures.FlatBuffers.SV.PokemonUniquePathData")]
 public partial class PokemonUniquePathData : FlatSharp.IFlatBufferSerializable<PokemonUniquePathData>, FlatSharp.IFlatBufferSerializable
