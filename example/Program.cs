@@ -153,3 +153,59 @@ foreach (var row in trainers.Table)
 {
     Console.WriteLine($"RaidTrainer: {row.RaidTrainerInfo} preset {row.NpcPresetIndex} label {row.NameTextLabel ?? "(none)"}");
 }
+
+// 14. Unique path data: Path000-999 are required and too many for an initializer, so they are set
+// by name, each from its index; of the optional Path1000-1099 only 1000-1002 are set.
+var pathType = typeof(PokemonUniquePathData);
+var paths = Activator.CreateInstance<PokemonUniquePathData>();
+for (int i = 0; i < 1003; i++)
+{
+    pathType.GetProperty($"Path{i:000}")!.SetValue(paths, $"path/{i}");
+}
+var pathsBack = RoundTrip(PokemonUniquePathData.Serializer, paths);
+int pathCount = Enumerable.Range(0, 1100).Count(i => pathType.GetProperty($"Path{i:000}")!.GetValue(pathsBack) is not null);
+Console.WriteLine($"PokemonUniquePathData: Path000 {pathsBack.Path000}, Path999 {pathsBack.Path999}, Path1002 {pathsBack.Path1002}, Path1003 {pathsBack.Path1003 ?? "null"}; {pathCount} of 1100 paths set");
+
+// 15. Auto-battle heckler areas.
+var hecklers = RoundTrip(ConditionSimpleAutoBattleHecklerAreaArray.Serializer, new ConditionSimpleAutoBattleHecklerAreaArray
+{
+    Table = [new() { TriggerID = (PokemonTriggerID)3, ComparisonOperatorType = (ComparisonOperatorType)2 }, new() { TriggerID = (PokemonTriggerID)8, ComparisonOperatorType = (ComparisonOperatorType)1 }],
+});
+foreach (var row in hecklers.Table)
+{
+    Console.WriteLine($"ConditionSimpleAutoBattleHecklerArea: trigger {(int)row.TriggerID} operator {(int)row.ComparisonOperatorType}");
+}
+
+// 16. Object collision and gem data.
+static calleTo.Structures.FlatBuffers.Vec3f Vec(float x, float y, float z) => new() { X = x, Y = y, Z = z };
+var objects = RoundTrip(PokeObjArray.Serializer, new PokeObjArray
+{
+    Table = [
+        new() { DevId = (DevID)25, Body = new() { Shape = (CollisionShape)1, Pos = Vec(0, 0.5f, 0), Radius = 0.4f }, Chara = new() { Pos = Vec(0, 0.3f, 0), Radius = 0.3f },
+                Grass = new() { OffsetY = 0.1f, Radius = 0.6f }, FlatBuffer = new() { FileName = "pm0025_00_00.bfbs" },
+                GemParam = new() { Pos = Vec(0, 1.2f, 0), Rot = Vec(0, 90, 0), Scale = Vec(1, 1, 1) }, Poke = new() },
+        new() { DevId = (DevID)6, Body = new() { Shape = (CollisionShape)2, Pos = Vec(0, 1.5f, 0.2f), Radius = 1.1f } },
+    ],
+});
+foreach (var row in objects.Table)
+{
+    Console.WriteLine($"PokeObj: species {(ushort)row.DevId} body {(int)row.Body!.Shape} at {row.Body.Pos.Y} r {row.Body.Radius} chara {(row.Chara is null ? "none" : $"r {row.Chara.Radius}")} grass {(row.Grass is null ? "none" : $"r {row.Grass.Radius}")} file {row.FlatBuffer?.FileName ?? "none"} gem rot {(row.GemParam is null ? "none" : row.GemParam.Rot.Y.ToString())}");
+}
+
+// 17. Personal table: three rows with stats, dex, gender, two moves and an evolution entry.
+var personal = RoundTrip(PersonalTable.Serializer, new PersonalTable
+{
+    Table = Enumerable.Range(1, 3).Select(i => new PersonalInfo
+    {
+        PersonalInfoStats = new PersonalInfoStats { HP = (byte)(40 + i), ATK = (byte)(50 + i), DEF = 45, SPA = 60, SPD = 55, SPE = (byte)(70 + i) },
+        PersonalInfoDex = new PersonalInfoDex { Index = (ushort)(900 + i), Group = 1 },
+        PersonalInfoGender = new PersonalInfoGender { Group = (SexGroup)0, Ratio = 127 },
+        PersonalInfoMove = new List<PersonalInfoMove> { new() { Move = 33, Level = 1 }, new() { Move = (ushort)(50 + i), Level = (sbyte)(5 * i) } },
+        PersonalInfoEvolution = new List<PersonalInfoEvolution> { new() },
+    }).ToList(),
+});
+foreach (var row in personal.Table)
+{
+    var s = row.PersonalInfoStats!;
+    Console.WriteLine($"PersonalInfo: dex {row.PersonalInfoDex!.Index} stats {s.HP}/{s.ATK}/{s.DEF}/{s.SPA}/{s.SPD}/{s.SPE} gender ratio {row.PersonalInfoGender!.Ratio} moves {string.Join(",", row.PersonalInfoMove!.Select(m => $"{m.Move}@{m.Level}"))} evolutions {row.PersonalInfoEvolution!.Count}");
+}

@@ -12,6 +12,7 @@ global using global::FlatSharp.Attributes;
 namespace FlatSharp.Compiler.Generated.N63063ECE16CADF473416FED872029F9BA2F4BDB217802412DBE8D69FA11977F7
 {
     using global::calleTo.Structures.FlatBuffers.SV;
+    using global::FlatSharp.Internal;
 #nullable disable
 
     [System.Runtime.CompilerServices.CompilerGenerated]

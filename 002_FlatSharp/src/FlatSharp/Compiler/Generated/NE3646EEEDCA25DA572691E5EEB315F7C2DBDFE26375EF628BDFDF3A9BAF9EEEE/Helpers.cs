@@ -73,7 +73,7 @@ namespace FlatSharp.Compiler.Generated.NE3646EEEDCA25DA572691E5EEB315F7C2DBDFE26
             spanWriter.WriteUShort(localVTable, (ushort)(v2_pos - tableOffset), 8);
 
             var v1_pos = tableOffset;
-            if (v1 != global::calleTo.Structures.FlatBuffers.SV.SexType.DEFAULT)
+            if (v1 != global::calleTo.Structures.FlatBuffers.SV.SexType.RANDOM)
             {
                 currentVectorOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentVectorOffset, 4);
                 v1_pos = currentVectorOffset;
@@ -242,7 +242,7 @@ namespace FlatSharp.Compiler.Generated.NE3646EEEDCA25DA572691E5EEB315F7C2DBDFE26
                 int vOffset = vtable.OffsetOf(buffer, index: 1);
                 if (vOffset == 0)
                 {
-                    return global::calleTo.Structures.FlatBuffers.SV.SexType.DEFAULT;
+                    return global::calleTo.Structures.FlatBuffers.SV.SexType.RANDOM;
                 }
                 int pos = offset + vOffset;
                 return global::FlatSharp.Compiler.Generated.N6CB5F8C9ED4D4FB94AA9805C09AA9DAA8F901D630BE2A582C9243B11BE8368C6.Helpers.Parse(buffer, pos, remainingDepth);

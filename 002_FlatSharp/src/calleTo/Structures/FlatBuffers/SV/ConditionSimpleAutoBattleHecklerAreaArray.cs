@@ -36,17 +36,17 @@ public class ConditionSimpleAutoBattleHecklerAreaArray : IFlatBufferSerializable
     [FlatBufferMetadata(FlatBufferMetadataKind.FbsAttribute, "required", "0")]
     public virtual required IList<calleTo.Structures.FlatBuffers.SV.ConditionSimpleAutoBattleHecklerArea> Table { get; set; }
 
-    public static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> Serializer { get; }
+    public static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> Serializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<ConditionSimpleAutoBattleHecklerAreaArray>(new global::FlatSharp.Compiler.Generated.NCB619F3B88E4B61FCC09F45ADFCD39C726DDF0C3D4B14FE08620A926E2A030C8.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
     ISerializer IFlatBufferSerializable.Serializer => Serializer;
 
     ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> IFlatBufferSerializable<ConditionSimpleAutoBattleHecklerAreaArray>.Serializer => Serializer;
 
-    static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> IFlatBufferSerializable<ConditionSimpleAutoBattleHecklerAreaArray>.LazySerializer { get; }
+    static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> IFlatBufferSerializable<ConditionSimpleAutoBattleHecklerAreaArray>.LazySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<ConditionSimpleAutoBattleHecklerAreaArray>(new global::FlatSharp.Compiler.Generated.NCB619F3B88E4B61FCC09F45ADFCD39C726DDF0C3D4B14FE08620A926E2A030C8.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Lazy);
 
-    static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> IFlatBufferSerializable<ConditionSimpleAutoBattleHecklerAreaArray>.GreedySerializer { get; }
+    static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> IFlatBufferSerializable<ConditionSimpleAutoBattleHecklerAreaArray>.GreedySerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<ConditionSimpleAutoBattleHecklerAreaArray>(new global::FlatSharp.Compiler.Generated.NCB619F3B88E4B61FCC09F45ADFCD39C726DDF0C3D4B14FE08620A926E2A030C8.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Greedy);
 
-    static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> IFlatBufferSerializable<ConditionSimpleAutoBattleHecklerAreaArray>.GreedyMutableSerializer { get; }
+    static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> IFlatBufferSerializable<ConditionSimpleAutoBattleHecklerAreaArray>.GreedyMutableSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<ConditionSimpleAutoBattleHecklerAreaArray>(new global::FlatSharp.Compiler.Generated.NCB619F3B88E4B61FCC09F45ADFCD39C726DDF0C3D4B14FE08620A926E2A030C8.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
-    static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> IFlatBufferSerializable<ConditionSimpleAutoBattleHecklerAreaArray>.ProgressiveSerializer { get; }
+    static ISerializer<ConditionSimpleAutoBattleHecklerAreaArray> IFlatBufferSerializable<ConditionSimpleAutoBattleHecklerAreaArray>.ProgressiveSerializer { get; } = new global::FlatSharp.Internal.GeneratedSerializerWrapper<ConditionSimpleAutoBattleHecklerAreaArray>(new global::FlatSharp.Compiler.Generated.NCB619F3B88E4B61FCC09F45ADFCD39C726DDF0C3D4B14FE08620A926E2A030C8.Serializer(), global::FlatSharp.FlatBufferDeserializationOption.Progressive);
 }

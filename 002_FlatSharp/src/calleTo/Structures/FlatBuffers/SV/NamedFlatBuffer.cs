@@ -18,6 +18,12 @@ public class NamedFlatBuffer
     {
     }
 
+    [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
+    public NamedFlatBuffer(NamedFlatBuffer source)
+    {
+        FileName = global::FlatSharp.Compiler.Generated.CloneHelpers_9c3b7e5d53b74c2c905d0c80868612ac.Clone(source.FileName);
+    }
+
     /// <summary>
     /// FlatSharp calls this after deserializing. FileName is Required, so a buffer without it fails
     /// to load.

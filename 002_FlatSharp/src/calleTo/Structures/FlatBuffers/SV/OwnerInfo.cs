@@ -16,7 +16,7 @@ public class OwnerInfo
     public OwnerInfo()
     {
         TrainerId = 0;
-        Sex = SexType.DEFAULT;
+        Sex = SexType.RANDOM;
         LangId = LangType.ROM_LANG;
     }
 

@@ -21,6 +21,17 @@ public class PokeObj
     {
     }
 
+    public PokeObj(PokeObj source)
+    {
+        DevId = global::FlatSharp.Compiler.Generated.CloneHelpers_9c3b7e5d53b74c2c905d0c80868612ac.Clone(source.DevId);
+        Body = global::FlatSharp.Compiler.Generated.CloneHelpers_9c3b7e5d53b74c2c905d0c80868612ac.Clone(source.Body);
+        Chara = global::FlatSharp.Compiler.Generated.CloneHelpers_9c3b7e5d53b74c2c905d0c80868612ac.Clone(source.Chara);
+        Grass = global::FlatSharp.Compiler.Generated.CloneHelpers_9c3b7e5d53b74c2c905d0c80868612ac.Clone(source.Grass);
+        FlatBuffer = global::FlatSharp.Compiler.Generated.CloneHelpers_9c3b7e5d53b74c2c905d0c80868612ac.Clone(source.FlatBuffer);
+        GemParam = global::FlatSharp.Compiler.Generated.CloneHelpers_9c3b7e5d53b74c2c905d0c80868612ac.Clone(source.GemParam);
+        Poke = global::FlatSharp.Compiler.Generated.CloneHelpers_9c3b7e5d53b74c2c905d0c80868612ac.Clone(source.Poke);
+    }
+
     protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext? context)
     {
     }

@@ -1,0 +1,13 @@
+#pragma warning disable CS1591
+namespace calleTo.Structures.FlatBuffers.SV
+{
+    /// <summary>
+    /// Named only by CloneHelpers_9c3b…, which copies it; the first commit gives nothing else of it.
+    /// </summary>
+    public class PokeDataEventBattle
+    {
+        public PokeDataEventBattle(PokeDataEventBattle source)
+        {
+        }
+    }
+}
