@@ -66,13 +66,18 @@ public class RaidTests
     }
 
     [Fact]
-    public void MissingRequiredFieldThrows()
+    public void NullRequiredFieldThrowsOnWrite()
     {
         var slots = Slots(1);
         slots.Slot03 = null!;
 
         Assert.Throws<InvalidOperationException>(() => Write(RaidRewardSlotArray.Serializer, new RaidRewardSlotArray { Table = [slots] }));
-        Assert.Throws<InvalidDataException>(() => RaidRewardSlotArray.Serializer.Parse(RootWithoutFields));
+    }
+
+    [Fact]
+    public void MissingRequiredFieldThrowsOnParse()
+    {
+        Assert.Throws<InvalidDataException>(() => RaidDifficultyLotteryTableArray.Serializer.Parse(RootWithoutFields));
     }
 
     private static T Rewards<T>(ulong name) where T : RaidLotteryRewardItem

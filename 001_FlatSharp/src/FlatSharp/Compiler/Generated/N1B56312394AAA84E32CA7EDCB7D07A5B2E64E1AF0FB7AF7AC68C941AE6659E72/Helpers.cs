@@ -5,7 +5,6 @@ namespace FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF
 	using FlatSharp;
 	using FlatSharp.Internal;
 	using NCL = FlatSharp.Compiler.Generated.N764AD33D58DBDA8FBCDA59A1D7573E8C6B8C666A006EAD531041D3BC77958573;
-	using U = FlatSharp.Compiler.Generated.N1A2447AAC8BFEFD28F47A752064D9AFEB350FFAF306D3ECC8F79DE4FAAC9718D;
 	
     /// <summary>
     /// Scalar read and write helpers for bool fields.

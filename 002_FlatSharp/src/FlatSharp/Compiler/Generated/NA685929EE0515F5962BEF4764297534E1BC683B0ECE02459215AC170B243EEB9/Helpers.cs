@@ -1,6 +1,7 @@
 using global::System;
 using global::System.Buffers;
 using global::FlatSharp;
+using global::FlatSharp.Internal;
 
 #pragma warning disable SA1403 // FileMayOnlyContainASingleNamespace
 #pragma warning disable SA1400 // AccessModifierMustBeDeclared
