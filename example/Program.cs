@@ -147,7 +147,7 @@ Console.WriteLine($"RaidGemSetting: meteor interval {gem.Meteor.ShowerInterval} 
 // 13. Raid trainers.
 var trainers = RoundTrip(RaidTrainerArray.Serializer, new RaidTrainerArray
 {
-    Table = [new() { RaidTrainerInfo = "trainer_01", NpcPresetIndex = 3, NameTextLabel = "ネモ" }, new() { RaidTrainerInfo = "trainer_02", NpcPresetIndex = 7 }],
+    Table = [new() { RaidTrainerInfo = "trainer_01", NpcPresetIndex = 3, NameTextLabel = "トレーナー" }, new() { RaidTrainerInfo = "trainer_02", NpcPresetIndex = 7 }],
 });
 foreach (var row in trainers.Table)
 {

@@ -204,10 +204,10 @@ public class RaidTests
     {
         var back = RoundTrip(RaidTrainerArray.Serializer, new RaidTrainerArray
         {
-            Table = [new() { RaidTrainerInfo = "ネモ·Émile", NpcPresetIndex = -1, NameTextLabel = "" }, new() { RaidTrainerInfo = "b", NpcPresetIndex = 7 }],
+            Table = [new() { RaidTrainerInfo = "トレーナー·Émile", NpcPresetIndex = -1, NameTextLabel = "" }, new() { RaidTrainerInfo = "b", NpcPresetIndex = 7 }],
         });
 
-        Assert.Equal(new[] { ("ネモ·Émile", -1, (string?)""), ("b", 7, null) }, back.Table.Select(t => (t.RaidTrainerInfo, t.NpcPresetIndex, t.NameTextLabel)));
+        Assert.Equal(new[] { ("トレーナー·Émile", -1, (string?)""), ("b", 7, null) }, back.Table.Select(t => (t.RaidTrainerInfo, t.NpcPresetIndex, t.NameTextLabel)));
         Assert.Throws<InvalidOperationException>(() => Write(RaidTrainerArray.Serializer, new RaidTrainerArray { Table = [new() { RaidTrainerInfo = null! }] }));
     }
 
