@@ -87,9 +87,9 @@ static T Rewards<T>(ulong name) where T : RaidLotteryRewardItem
 }
 var rewards = RoundTrip(RaidLotteryRewardItemArray.Serializer, new RaidLotteryRewardItemArray { Table = [Rewards<RaidLotteryRewardItem>(100), Rewards<RaidLotteryRewardItem>(200)] });
 var deliveryRewards = RoundTrip(DeliveryRaidLotteryRewardItemArray.Serializer, new DeliveryRaidLotteryRewardItemArray { Table = [Rewards<DeliveryRaidLotteryRewardItem>(300), Rewards<DeliveryRaidLotteryRewardItem>(400)] });
-foreach (var row in rewards.Table.Concat(deliveryRewards.Table))
+foreach (var (name, row) in rewards.Table.Select(r => ("RaidLotteryRewardItem", r)).Concat(deliveryRewards.Table.Select(r => ("DeliveryRaidLotteryRewardItem", (RaidLotteryRewardItem)r))))
 {
-    Console.WriteLine($"{row.GetType().BaseType!.Name}: table {row.TableName} RewardItem00 item {(int)row.RewardItem00.ItemID} x{row.RewardItem00.Num} rate {row.RewardItem00.Rate}, RewardItem29 item {(int)row.RewardItem29.ItemID} rare {row.RewardItem29.RareItemFlag}");
+    Console.WriteLine($"{name}: table {row.TableName} RewardItem00 item {(int)row.RewardItem00.ItemID} x{row.RewardItem00.Num} rate {row.RewardItem00.Rate}, RewardItem29 item {(int)row.RewardItem29.ItemID} rare {row.RewardItem29.RareItemFlag}");
 }
 
 // 8. Raid fixed reward items.
