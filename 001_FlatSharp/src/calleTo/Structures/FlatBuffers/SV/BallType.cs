@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N5A71D2CFCDD79370181D70CE646FF520660AD073D350
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum BallType

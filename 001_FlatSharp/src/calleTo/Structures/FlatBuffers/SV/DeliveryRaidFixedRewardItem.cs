@@ -4,7 +4,7 @@
 namespace calleTo.Structures.FlatBuffers.SV
 {
     /// <summary>
-    /// Base class for DeliveryRaidFixedRewardItem. The first commit does not give its fields; this one joins the RaidFixedRewardItemInfo helper.
+    /// Base class for DeliveryRaidFixedRewardItem.
     /// </summary>
     [global::FlatSharp.Attributes.FlatBufferTable(BuildSerializer = false)]
     [global::System.Diagnostics.DebuggerTypeProxy("calleTo.Structures.FlatBuffers.SV.DeliveryRaidFixedRewardItem")]

@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.NEDF435E68FA84C1C96FBA19C81DA6C9763FE205D6B35
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 2-byte ushort, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 2-byte ushort, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(ushort))]
 public enum DevID : ushort

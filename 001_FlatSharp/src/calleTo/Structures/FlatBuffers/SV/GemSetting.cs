@@ -4,7 +4,7 @@
 namespace calleTo.Structures.FlatBuffers.SV
 {
     /// <summary>
-    /// Base class for GemSetting. The first commit does not give its fields, and it joins no helper, so it has none.
+    /// Base class for GemSetting, a table with no fields.
     /// </summary>
     [global::FlatSharp.Attributes.FlatBufferTable(BuildSerializer = false)]
     [global::System.Diagnostics.DebuggerTypeProxy("calleTo.Structures.FlatBuffers.SV.GemSetting")]

@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.NDF12CA4F6B2B1A2F177AFE835537B38C1EB36B062FEE
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum GemType

@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N5806C9467F02030D6A632FFD8D9B4FE16EAC84AD037D
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum ItemID

@@ -4,7 +4,7 @@
 namespace calleTo.Structures.FlatBuffers.SV
 {
     /// <summary>
-    /// Base class for RaidBossData. The first commit does not give its fields; this one joins the RaidBossExtraData helper.
+    /// Base class for RaidBossData.
     /// </summary>
     [global::FlatSharp.Attributes.FlatBufferTable(BuildSerializer = false)]
     [global::System.Diagnostics.DebuggerTypeProxy("calleTo.Structures.FlatBuffers.SV.RaidBossData")]

@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N5D15BBA8A91DECCCC47BA6AAF297EB2D2467C3F91FFB
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 2-byte short, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 2-byte short, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(short))]
 public enum RaidBossExtraActType : short

@@ -4,7 +4,7 @@
 namespace calleTo.Structures.FlatBuffers.SV
 {
     /// <summary>
-    /// Base class for RaidEnemyInfo. The first commit does not give its fields; these are one per helper of a project type that it joins, named after the type.
+    /// Base class for RaidEnemyInfo.
     /// </summary>
     [global::FlatSharp.Attributes.FlatBufferTable(BuildSerializer = false)]
     [global::System.Diagnostics.DebuggerTypeProxy("calleTo.Structures.FlatBuffers.SV.RaidEnemyInfo")]

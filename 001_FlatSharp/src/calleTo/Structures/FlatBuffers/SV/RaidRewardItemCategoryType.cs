@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N831D49F1CA9BDF06F2CCDAE1E481873A706B34EAE0AF
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum RaidRewardItemCategoryType

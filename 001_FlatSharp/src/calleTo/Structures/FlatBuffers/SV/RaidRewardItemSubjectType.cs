@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N5FE770A93D162876CE7B7A39AC5A44B897D1EB55B0BE
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum RaidRewardItemSubjectType

@@ -29,8 +29,7 @@ namespace FlatSharp.Compiler.Generated.NDC9D448A2031D7C0F525CC310E3556A2B985047A
         }
 
         /// <summary>
-        /// Writes the table as the unrolled generated code would, one field after the other, by a
-        /// loop over <see cref="__getters"/>: the same bytes in the same order.
+        /// Writes the table one field after the other, by a loop over <see cref="__getters"/>.
         /// </summary>
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, global::calleTo.Structures.FlatBuffers.SV.PokemonUniquePathData value, int offset, FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
         {

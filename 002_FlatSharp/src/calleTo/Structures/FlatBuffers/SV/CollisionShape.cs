@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N144E3B099AFD506373B2004DD0B9D770B64E33BC68C1
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum CollisionShape

@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N7D45B8936D898F8CBE7D20B464893632BE754F6B694E
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum ComparisonOperatorType

@@ -3,7 +3,7 @@
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Named only by CloneHelpers_9c3b…, which copies it as a value; the first commit gives no members.
+/// Named only by CloneHelpers_9c3b…, which copies it as a value.
 /// </summary>
 public enum DataType
 {

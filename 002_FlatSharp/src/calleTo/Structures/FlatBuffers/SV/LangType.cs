@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.NEFBF0E67391ACB2ACFA8A79E276B666BF2CB2A2F2337
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum LangType

@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N7EE0990C80AF29CE5FAF32CD278600AC84D4072E69C8
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum MahoippuViewID

@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N1A4E55B7307488272B4390A8EFEA9E42E7018EA9024F
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum PayType

@@ -2,7 +2,7 @@
 namespace calleTo.Structures.FlatBuffers.SV
 {
     /// <summary>
-    /// Named only by CloneHelpers_9c3b…, which copies it; the first commit gives nothing else of it.
+    /// Named only by CloneHelpers_9c3b…, which copies it.
     /// </summary>
     public class PokeDataSymbol
     {

@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N3DA727D7E53E3DC1E24EE12AF1DD80457D23C7F23233
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum PokemonTriggerID

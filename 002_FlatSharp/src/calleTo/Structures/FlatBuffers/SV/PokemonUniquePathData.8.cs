@@ -5,9 +5,8 @@ namespace calleTo.Structures.FlatBuffers.SV;
 public partial class PokemonUniquePathData
 {
     /// <summary>
-    /// This piece declares the paths that the other built pieces leave out: Path101 to Path302,
-    /// Path404 to Path504 and Path606 to Path807, required like every path below 1000, and the
-    /// optional Path1022 to Path1099. As everywhere else, the field number equals the number in
+    /// Path101 to Path302, Path404 to Path504 and Path606 to Path807, required like every path
+    /// below 1000, and the optional Path1022 to Path1099. The field number equals the number in
     /// the name.
     /// </summary>
     [FlatBufferItem(101, Required = true)]

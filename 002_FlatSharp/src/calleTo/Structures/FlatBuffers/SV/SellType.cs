@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.NCB59C36BEC7F42EA71D57F69232F7389C7570E2AFE88
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum SellType

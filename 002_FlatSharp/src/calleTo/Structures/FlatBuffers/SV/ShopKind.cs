@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.N0678CC1E534B127A89B844C97C33BB6C836033F0AD70
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 4-byte int, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 4-byte int, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(int))]
 public enum ShopKind

@@ -6,7 +6,7 @@ using FlatSharp.Compiler.Generated.ND32708E44E528333412A485EBE723DA336B09B516AF2
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as a 2-byte ushort, the size its helper asserts. Only the members the code names are declared.
+/// Stored as a 2-byte ushort, the size its helper asserts.
 /// </summary>
 [FlatBufferEnum(typeof(ushort))]
 public enum TokuseiID : ushort

@@ -4,8 +4,7 @@
 namespace calleTo.Structures.FlatBuffers.SV
 {
     /// <summary>
-    /// Base class for PersonalInfo. The first commit does not give its fields; each one below joins
-    /// a part-003 helper that has no other caller and is named after its type.
+    /// Base class for PersonalInfo. Each field is named after its type.
     /// </summary>
     [global::FlatSharp.Attributes.FlatBufferTable(BuildSerializer = false)]
     [global::System.Diagnostics.DebuggerTypeProxy("calleTo.Structures.FlatBuffers.SV.PersonalInfo")]

@@ -4,8 +4,7 @@
 namespace calleTo.Structures.FlatBuffers.SV
 {
     /// <summary>
-    /// Struct of 16 bytes, alignment 2. Its members are not in the first commit, so it has none,
-    /// and its 16 bytes are written as zeros.
+    /// Struct of 16 bytes, alignment 2, with no members; its 16 bytes are written as zeros.
     /// </summary>
     [global::FlatSharp.Attributes.FlatBufferStruct]
     [global::System.Diagnostics.DebuggerTypeProxy("calleTo.Structures.FlatBuffers.SV.PersonalInfoEvolution")]

@@ -4,8 +4,7 @@
 namespace calleTo.Structures.FlatBuffers.SV
 {
     /// <summary>
-    /// Base class for PersonalInfoHatch. Its fields are not in the first commit and no helper writes
-    /// it, so it has only the copy constructor that CloneHelpers calls.
+    /// Base class for PersonalInfoHatch. No helper writes it; it has only the copy constructor that CloneHelpers calls.
     /// </summary>
     [global::FlatSharp.Attributes.FlatBufferTable(BuildSerializer = false)]
     public class PersonalInfoHatch

@@ -5,7 +5,7 @@ using FlatSharp.Attributes;
 namespace calleTo.Structures.FlatBuffers.SV;
 
 /// <summary>
-/// Stored as one byte (its helper asserts size 1). The first commit names no member.
+/// Stored as one byte (its helper asserts size 1).
 /// </summary>
 [FlatBufferEnum(typeof(byte))]
 public enum SexGroup : byte
