@@ -4,7 +4,6 @@ namespace FlatSharp
 {
     public enum FlatBufferDeserializationOption
     {
-        // Lazy is 0: some generated readers build their context from Lazy | GreedyMutable.
         Lazy = 0,
         Progressive = 1,
         Greedy = 2,

@@ -107,7 +107,7 @@ namespace FlatSharp.Compiler.Generated.N4DF94CF1B014EECFA913665BDB176327DA088621
         [global::System.Diagnostics.DebuggerDisplay("GreedyMutable RaidRewardSlotInfo")]
         internal sealed class tableReader_d2bf370763714aa4a96f37f3e38c730e_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.RaidRewardSlotInfo, IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
-            private static readonly FlatSharp.FlatBufferDeserializationContext __CtorContext = new FlatSharp.FlatBufferDeserializationContext(FlatSharp.FlatBufferDeserializationOption.Lazy | FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+            private static readonly FlatSharp.FlatBufferDeserializationContext __CtorContext = new FlatSharp.FlatBufferDeserializationContext(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
             private bool __isRoot;
 

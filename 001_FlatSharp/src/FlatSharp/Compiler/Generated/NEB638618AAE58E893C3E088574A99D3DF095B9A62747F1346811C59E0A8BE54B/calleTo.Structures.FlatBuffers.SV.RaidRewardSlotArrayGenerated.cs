@@ -110,7 +110,7 @@ namespace FlatSharp.Compiler.Generated.NEB638618AAE58E893C3E088574A99D3DF095B9A6
         [global::System.Diagnostics.DebuggerDisplay("GreedyMutable RaidRewardSlotArray")]
         internal sealed class tableReader_fec7d5ea806e46d9872859610dfca026_GreedyMutable<TInputBuffer> : global::calleTo.Structures.FlatBuffers.SV.RaidRewardSlotArray, IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
-            private static readonly FlatSharp.FlatBufferDeserializationContext __CtorContext = new FlatSharp.FlatBufferDeserializationContext(FlatSharp.FlatBufferDeserializationOption.Lazy | FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+            private static readonly FlatSharp.FlatBufferDeserializationContext __CtorContext = new FlatSharp.FlatBufferDeserializationContext(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
             private bool __isRoot;
 

@@ -275,7 +275,7 @@ namespace FlatSharp.Compiler.Generated.N2AA474C8C0AEDA4EA53CF724A8F9E030C4ECC02E
             /// to OnFlatSharpDeserialized.
             /// </summary>
             private static readonly global::FlatSharp.FlatBufferDeserializationContext __CtorContext = new global::FlatSharp.FlatBufferDeserializationContext(
-                    global::FlatSharp.FlatBufferDeserializationOption.Lazy | global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+                    global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
             private global::calleTo.Structures.FlatBuffers.SV.PokemonTriggerID __index0Value;
             private global::calleTo.Structures.FlatBuffers.SV.ComparisonOperatorType __index1Value;
