@@ -11,13 +11,13 @@ static T RoundTrip<T>(ISerializer<T> serializer, T value) where T : class
     return serializer.Parse(buffer[..length]);
 }
 
-// 1. Raid gem item reward boost, and 18. a deep copy of a parsed root.
+// Raid gem item reward boost, and a deep copy of a parsed root.
 var boost = RoundTrip(RaidGemItemRewardBoost.Serializer, new RaidGemItemRewardBoost { Difficulty1 = 100, Difficulty3 = 150, Difficulty5 = 200, Difficulty7 = 300 });
 Console.WriteLine($"RaidGemItemRewardBoost: {boost.Difficulty1} {boost.Difficulty2} {boost.Difficulty3} {boost.Difficulty4} {boost.Difficulty5} {boost.Difficulty6} {boost.Difficulty7}");
 var boostCopy = new RaidGemItemRewardBoost(boost) { Difficulty1 = 1 };
 Console.WriteLine($"copy: Difficulty1 {boostCopy.Difficulty1}, original still {boost.Difficulty1}");
 
-// 2. Raid reward slots.
+// Raid reward slots.
 static RaidRewardSlot Slots(int n) => new()
 {
     Slot01 = new() { SlotNum = n, Rate = 10 }, Slot02 = new() { SlotNum = n + 1, Rate = 20 }, Slot03 = new() { SlotNum = n + 2, Rate = 30 },
@@ -29,7 +29,7 @@ foreach (var row in slots.Table)
     Console.WriteLine($"RaidRewardSlot: {row.Slot01.SlotNum}/{row.Slot01.Rate} {row.Slot03.SlotNum}/{row.Slot03.Rate} {row.Slot05.SlotNum}/{row.Slot05.Rate}");
 }
 
-// 3. Raid scale data.
+// Raid scale data.
 var scales = RoundTrip(RaidPokeScaleDataArray.Serializer, new RaidPokeScaleDataArray
 {
     Table = [new() { Monsno = (DevID)25, Formno = 1, Sex = SexType.FMANLY, Scale = 1.5f, Offset = 0.25f }, new() { Monsno = (DevID)133, Formno = 2, Sex = SexType._1, Scale = 0.75f, Offset = -1f }],
@@ -39,7 +39,7 @@ foreach (var row in scales.Table)
     Console.WriteLine($"RaidPokeScaleData: {(ushort)row.Monsno} form {row.Formno} {row.Sex} scale {row.Scale} offset {row.Offset}");
 }
 
-// 4. Raid difficulty lottery tables.
+// Raid difficulty lottery tables.
 static RaidLotteryParam Param(int difficulty, int rate) => new() { Difficulty = difficulty, Rate = rate };
 var lottery = RoundTrip(RaidDifficultyLotteryTableArray.Serializer, new RaidDifficultyLotteryTableArray
 {
@@ -53,7 +53,7 @@ foreach (var row in lottery.Table)
     Console.WriteLine($"RaidDifficultyLotteryTable: Target01 {row.Target01.Difficulty}/{row.Target01.Rate} Target06 {row.Target06.Difficulty}/{row.Target06.Rate}");
 }
 
-// 5. Delivery raid priority.
+// Delivery raid priority.
 static DeliveryRaidPriority Priority(int version, byte first)
 {
     var groups = new GroupSet();
@@ -71,7 +71,7 @@ foreach (var row in priority.Table)
     Console.WriteLine($"DeliveryRaidPriority: version {row.VersionNo} groups {string.Join(",", Enumerable.Range(0, groups.Groups_Length).Select(i => groups.Groups(i)))}");
 }
 
-// 6. Raid lottery reward items, and 7. their delivery twin (the same shape).
+// Raid lottery reward items, and their delivery twin (the same shape).
 static RaidLotteryRewardItemInfo Reward(int n) => new() { Category = (RaidRewardItemCategoryType)1, ItemID = (ItemID)(1000 + n), Num = (sbyte)(n % 5 + 1), Rate = 10 * n, RareItemFlag = n % 7 == 0 };
 // RewardItem00-29 are all required: too many for an initializer, so they are set by name.
 static T Rewards<T>(ulong name) where T : RaidLotteryRewardItem
@@ -92,14 +92,14 @@ foreach (var (name, row) in rewards.Table.Select(r => ("RaidLotteryRewardItem", 
     Console.WriteLine($"{name}: table {row.TableName} RewardItem00 item {(int)row.RewardItem00.ItemID} x{row.RewardItem00.Num} rate {row.RewardItem00.Rate}, RewardItem29 item {(int)row.RewardItem29.ItemID} rare {row.RewardItem29.RareItemFlag}");
 }
 
-// 8. Raid fixed reward items.
+// Raid fixed reward items.
 var fixedRewards = RoundTrip(RaidFixedRewardItemArray.Serializer, new RaidFixedRewardItemArray { Table = [new() { ItemID = 1124, Stack = 2, Num = 5 }, new() { ItemID = 1862, Stack = 1, Num = 3 }] });
 foreach (var row in fixedRewards.Table)
 {
     Console.WriteLine($"RaidFixedRewardItem: item {row.ItemID} stack {row.Stack} x{row.Num}");
 }
 
-// 9. Delivery raid fixed reward items.
+// Delivery raid fixed reward items.
 var deliveryFixed = RoundTrip(DeliveryRaidFixedRewardItemArray.Serializer, new DeliveryRaidFixedRewardItemArray
 {
     Table = [
@@ -113,7 +113,7 @@ foreach (var row in deliveryFixed.Table)
     Console.WriteLine($"DeliveryRaidFixedRewardItem: category {(int)info.Category} subject {(int)info.SubjectType} item {(int)info.ItemID} x{info.Num}");
 }
 
-// 10. Raid enemy tables, and 11. delivery raid enemy tables (the same RaidEnemyInfo).
+// Raid enemy tables, and delivery raid enemy tables (the same RaidEnemyInfo).
 static RaidEnemyInfo Boss(ushort species, int level) => new()
 {
     RaidRomType = (RaidRomType)1,
@@ -136,7 +136,7 @@ foreach (var info in enemies.Table.Select(t => t.Info).Concat(deliveryEnemies.Ta
     Console.WriteLine($"RaidEnemyInfo: species {(ushort)poke.DevId} level {poke.Level} moves {(ushort)poke.Waza1.WazaId},{(ushort)poke.Waza2.WazaId},{(ushort)poke.Waza3.WazaId},{(ushort)poke.Waza4.WazaId} talent HP {poke.TalentValue.HP} effort SPE {poke.EffortValue.SPE} size {info.RaidBossSizeData!.HeightType} extra move {(ushort)info.RaidBossData!.RaidBossExtraData!.Wazano} time limit {info.RaidTimeData!.GameLimit}");
 }
 
-// 12. Raid gem settings: MeteorSetting's five fields go through its helper.
+// Raid gem settings: MeteorSetting's five fields go through its helper.
 var gem = RoundTrip(RaidGemSetting.Serializer, new RaidGemSetting
 {
     Meteor = new() { DecorationName = "not written", ShowerInterval = 30, QuantityMin = 2, QuantityMax = 6, DelayMin = 0.5f, DelayMax = 2.5f },
@@ -144,7 +144,7 @@ var gem = RoundTrip(RaidGemSetting.Serializer, new RaidGemSetting
 });
 Console.WriteLine($"RaidGemSetting: meteor interval {gem.Meteor.ShowerInterval} quantity {gem.Meteor.QuantityMin}-{gem.Meteor.QuantityMax} delay {gem.Meteor.DelayMin}-{gem.Meteor.DelayMax}");
 
-// 13. Raid trainers.
+// Raid trainers.
 var trainers = RoundTrip(RaidTrainerArray.Serializer, new RaidTrainerArray
 {
     Table = [new() { RaidTrainerInfo = "trainer_01", NpcPresetIndex = 3, NameTextLabel = "トレーナー" }, new() { RaidTrainerInfo = "trainer_02", NpcPresetIndex = 7 }],
@@ -154,7 +154,7 @@ foreach (var row in trainers.Table)
     Console.WriteLine($"RaidTrainer: {row.RaidTrainerInfo} preset {row.NpcPresetIndex} label {row.NameTextLabel ?? "(none)"}");
 }
 
-// 14. Unique path data: Path000-999 are required and too many for an initializer, so they are set
+// Unique path data: Path000-999 are required and too many for an initializer, so they are set
 // by name, each from its index; of the optional Path1000-1099 only 1000-1002 are set.
 var pathType = typeof(PokemonUniquePathData);
 var paths = Activator.CreateInstance<PokemonUniquePathData>();
@@ -166,7 +166,7 @@ var pathsBack = RoundTrip(PokemonUniquePathData.Serializer, paths);
 int pathCount = Enumerable.Range(0, 1100).Count(i => pathType.GetProperty($"Path{i:000}")!.GetValue(pathsBack) is not null);
 Console.WriteLine($"PokemonUniquePathData: Path000 {pathsBack.Path000}, Path999 {pathsBack.Path999}, Path1002 {pathsBack.Path1002}, Path1003 {pathsBack.Path1003 ?? "null"}; {pathCount} of 1100 paths set");
 
-// 15. Auto-battle heckler areas.
+// Auto-battle heckler areas.
 var hecklers = RoundTrip(ConditionSimpleAutoBattleHecklerAreaArray.Serializer, new ConditionSimpleAutoBattleHecklerAreaArray
 {
     Table = [new() { TriggerID = (PokemonTriggerID)3, ComparisonOperatorType = (ComparisonOperatorType)2 }, new() { TriggerID = (PokemonTriggerID)8, ComparisonOperatorType = (ComparisonOperatorType)1 }],
@@ -176,7 +176,7 @@ foreach (var row in hecklers.Table)
     Console.WriteLine($"ConditionSimpleAutoBattleHecklerArea: trigger {(int)row.TriggerID} operator {(int)row.ComparisonOperatorType}");
 }
 
-// 16. Object collision and gem data.
+// Object collision and gem data.
 static calleTo.Structures.FlatBuffers.Vec3f Vec(float x, float y, float z) => new() { X = x, Y = y, Z = z };
 var objects = RoundTrip(PokeObjArray.Serializer, new PokeObjArray
 {
@@ -192,7 +192,7 @@ foreach (var row in objects.Table)
     Console.WriteLine($"PokeObj: species {(ushort)row.DevId} body {(int)row.Body!.Shape} at {row.Body.Pos.Y} r {row.Body.Radius} chara {(row.Chara is null ? "none" : $"r {row.Chara.Radius}")} grass {(row.Grass is null ? "none" : $"r {row.Grass.Radius}")} file {row.FlatBuffer?.FileName ?? "none"} gem rot {(row.GemParam is null ? "none" : row.GemParam.Rot.Y.ToString())}");
 }
 
-// 17. Personal table: three rows with stats, dex, gender, two moves and an evolution entry.
+// Personal table: three rows with stats, dex, gender, two moves and an evolution entry.
 var personal = RoundTrip(PersonalTable.Serializer, new PersonalTable
 {
     Table = Enumerable.Range(1, 3).Select(i => new PersonalInfo
